@@ -1,0 +1,12 @@
+#!/bin/bash
+# Starts the services from stubs/ and then the program (under Xvfb where there is no display).
+set -e
+cd "$(dirname "$0")"
+export MONO_IOMAP=all
+bash stubs/services.sh
+dotnet build src/melvinix.csproj
+if [ -n "$DISPLAY" ]; then
+    mono src/bin/Debug/net48/melvinix.exe
+else
+    xvfb-run -a -s "-screen 0 1280x1024x24" mono src/bin/Debug/net48/melvinix.exe
+fi
