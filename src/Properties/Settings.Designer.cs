@@ -1,0 +1,42 @@
+namespace melvinix.Properties
+{
+    /// <summary>
+    /// The program's settings, read from melvinix.exe.config (src/app.config); the defaults below
+    /// are the same values, for hosts that carry no such file.
+    /// </summary>
+    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+    internal sealed partial class Settings : global::System.Configuration.ApplicationSettingsBase
+    {
+        private static Settings defaultInstance = ((Settings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new Settings())));
+
+        public static Settings Default
+        {
+            get
+            {
+                return defaultInstance;
+            }
+        }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
+        [global::System.Configuration.DefaultSettingValueAttribute("Server=127.0.0.1;Port=3306;Database=melvinix;User ID=melvinix;Password=melvinix")]
+        public string NewDataSQLConnectionString
+        {
+            get
+            {
+                return ((string)(this["NewDataSQLConnectionString"]));
+            }
+        }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1:8088/ProductUpdates.asmx")]
+        public string melvinix_WebReferenceProductUpdates_ProductUpdates
+        {
+            get
+            {
+                return ((string)(this["melvinix_WebReferenceProductUpdates_ProductUpdates"]));
+            }
+        }
+    }
+}
