@@ -4,6 +4,9 @@ set -e
 cd "$(dirname "$0")"
 export MONO_IOMAP=all
 bash stubs/services.sh
+if [ "$(mysql -N melvinix -e 'SELECT COUNT(*) FROM Inventory')" = 0 ]; then
+    mysql melvinix < stubs/demo-data.sql
+fi
 dotnet build src/melvinix.csproj
 if [ -n "$DISPLAY" ]; then
     mono src/bin/Debug/net48/melvinix.exe

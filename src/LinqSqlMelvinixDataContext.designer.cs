@@ -20,7 +20,7 @@ namespace BravoTix
         #endregion
 
         public LinqSqlMelvinixDataContext() : 
-				base(global::melvinix.Properties.Settings.Default.NewDataSQLConnectionString, mappingSource)
+				base(new global::SqlServer.SqlServerConnection(global::melvinix.Properties.Settings.Default.NewDataSQLConnectionString), mappingSource)
 		{
 			OnCreated();
 		}

@@ -3,3 +3,25 @@
 # shop's and the office's servers (see README, "Stand-ins"). Safe to run more than once.
 set -e
 cd "$(dirname "$0")/.."
+
+# MariaDB stands in for SQL Server (see stubs/SqlServer/): sql_mode MSSQL reads [bracketed] names.
+# The program's database comes from db/schema.sql; the user may also make the tests' own
+# databases (melvinix_test_*).
+if ! mysqladmin ping --silent >/dev/null 2>&1; then
+    mkdir -p /run/mysqld
+    chown mysql:mysql /run/mysqld
+    (mysqld_safe --sql-mode=MSSQL >/dev/null 2>&1 &)
+    for i in $(seq 60); do
+        mysqladmin ping --silent >/dev/null 2>&1 && break
+        sleep 1
+    done
+fi
+mysql <<'SQL'
+CREATE DATABASE IF NOT EXISTS melvinix;
+CREATE USER IF NOT EXISTS 'melvinix'@'127.0.0.1' IDENTIFIED BY 'melvinix';
+GRANT ALL ON melvinix.* TO 'melvinix'@'127.0.0.1';
+GRANT ALL ON `melvinix\_test\_%`.* TO 'melvinix'@'127.0.0.1';
+SQL
+if [ -z "$(mysql -N -e "SHOW TABLES FROM melvinix LIKE 'Inventory'")" ]; then
+    mysql melvinix < db/schema.sql
+fi
