@@ -26,12 +26,35 @@ namespace SqlServer
         public override void ChangeDatabase(string databaseName) { inner.ChangeDatabase(databaseName); }
         public override void Close() { inner.Close(); }
         public override void Open() { inner.Open(); }
-        protected override DbTransaction BeginDbTransaction(IsolationLevel isolationLevel) { return inner.BeginTransaction(isolationLevel); }
+        protected override DbTransaction BeginDbTransaction(IsolationLevel isolationLevel) { return new SqlServerTransaction(this, inner.BeginTransaction(isolationLevel)); }
         protected override DbCommand CreateDbCommand() { return new SqlServerCommand(this, inner.CreateCommand()); }
 
         protected override void Dispose(bool disposing)
         {
             if (disposing) inner.Dispose();
+            base.Dispose(disposing);
+        }
+    }
+
+    public class SqlServerTransaction : DbTransaction
+    {
+        public readonly MySqlTransaction Inner;
+        private readonly DbConnection connection;
+
+        public SqlServerTransaction(DbConnection connection, MySqlTransaction inner)
+        {
+            this.connection = connection;
+            Inner = inner;
+        }
+
+        public override IsolationLevel IsolationLevel { get { return Inner.IsolationLevel; } }
+        protected override DbConnection DbConnection { get { return connection; } }
+        public override void Commit() { Inner.Commit(); }
+        public override void Rollback() { Inner.Rollback(); }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) Inner.Dispose();
             base.Dispose(disposing);
         }
     }
@@ -46,6 +69,7 @@ namespace SqlServer
         private static readonly Regex StringFunction = new Regex(@"^(N?'|CONCAT\(|UPPER\(|LOWER\(|LTRIM\(|RTRIM\(|SUBSTRING\(|REPLACE\(|LEFT\(|RIGHT\(|CONVERT\(N?(VAR)?CHAR)", RegexOptions.IgnoreCase);
         private readonly MySqlCommand inner;
         private DbConnection connection;
+        private SqlServerTransaction transaction;
 
         public SqlServerCommand(DbConnection connection, MySqlCommand inner)
         {
@@ -60,7 +84,7 @@ namespace SqlServer
         public override UpdateRowSource UpdatedRowSource { get { return inner.UpdatedRowSource; } set { inner.UpdatedRowSource = value; } }
         protected override DbConnection DbConnection { get { return connection; } set { connection = value; } }
         protected override DbParameterCollection DbParameterCollection { get { return inner.Parameters; } }
-        protected override DbTransaction DbTransaction { get { return inner.Transaction; } set { inner.Transaction = (MySqlTransaction)value; } }
+        protected override DbTransaction DbTransaction { get { return transaction; } set { transaction = (SqlServerTransaction)value; inner.Transaction = transaction?.Inner; } }
         public override void Cancel() { inner.Cancel(); }
         public override void Prepare() { }
         protected override DbParameter CreateDbParameter() { return inner.CreateParameter(); }
