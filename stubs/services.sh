@@ -16,7 +16,9 @@ if ! mysqladmin ping --silent >/dev/null 2>&1; then
         sleep 1
     done
 fi
+# A server that the package's install already started runs in its own mode, hence SET GLOBAL.
 mysql <<'SQL'
+SET GLOBAL sql_mode = 'MSSQL';
 CREATE DATABASE IF NOT EXISTS melvinix;
 CREATE USER IF NOT EXISTS 'melvinix'@'127.0.0.1' IDENTIFIED BY 'melvinix';
 GRANT ALL ON melvinix.* TO 'melvinix'@'127.0.0.1';

@@ -66,7 +66,7 @@ namespace SqlServer
     {
         private static readonly Regex Top = new Regex(@"\bTOP \((\d+)\) ");
         private static readonly Regex Identity = new Regex(@"\s*SELECT CONVERT\(\w+,\s*SCOPE_IDENTITY\(\)\) AS \[value\]");
-        private static readonly Regex StringFunction = new Regex(@"^(N?'|CONCAT\(|UPPER\(|LOWER\(|LTRIM\(|RTRIM\(|SUBSTRING\(|REPLACE\(|LEFT\(|RIGHT\(|CONVERT\(N?(VAR)?CHAR)", RegexOptions.IgnoreCase);
+        private static readonly Regex StringFunction = new Regex(@"^(N?'|CONCAT\(|UPPER\(|LOWER\(|LTRIM\(|RTRIM\(|SUBSTRING\(|REPLACE\(|LEFT\(|RIGHT\()", RegexOptions.IgnoreCase);
         private readonly MySqlCommand inner;
         private DbConnection connection;
         private SqlServerTransaction transaction;
