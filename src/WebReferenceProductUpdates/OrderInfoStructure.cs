@@ -11,7 +11,7 @@ namespace BravoTix.WebReferenceProductUpdates {
         
         private Order orderStructField;
         
-        private OrderAddressStrucure orderAddressStructField;
+        private OrderAddress orderAddressStructField;
         
         private OrderStatus orderStatusField;
         
@@ -26,7 +26,7 @@ namespace BravoTix.WebReferenceProductUpdates {
         }
         
         /// <remarks/>
-        public OrderAddressStrucure OrderAddressStruct {
+        public OrderAddress OrderAddressStruct {
             get {
                 return this.orderAddressStructField;
             }

@@ -638,7 +638,7 @@ namespace BravoTix.WebReferenceProductUpdates
         
         private int accountBranchIDField;
         
-        private BranchProductInformationStructure[] branchProductInformationSTRField;
+        private AccountBranchProductInformation[] branchProductInformationSTRField;
         
         /// <remarks/>
         public int AccountBranchID {
@@ -651,7 +651,7 @@ namespace BravoTix.WebReferenceProductUpdates
         }
         
         /// <remarks/>
-        public BranchProductInformationStructure[] BranchProductInformationSTR {
+        public AccountBranchProductInformation[] BranchProductInformationSTR {
             get {
                 return this.branchProductInformationSTRField;
             }
@@ -1487,5 +1487,324 @@ namespace BravoTix.WebReferenceProductUpdates
                 this.orderField = value;
             }
         }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="ProductUpdatesSoap", Namespace="http://www.outsystems.com")]
+    public partial class ProductUpdates : System.Web.Services.Protocols.SoapHttpClientProtocol
+    {
+        private System.Threading.SendOrPostCallback UpdateOrCreateSingleProductOperationCompleted;
+
+        /// <remarks/>
+        public ProductUpdates()
+        {
+            this.Url = global::melvinix.Properties.Settings.Default.melvinix_WebReferenceProductUpdates_ProductUpdates;
+        }
+
+        /// <remarks/>
+        public event UpdateOrCreateSingleProductCompletedEventHandler UpdateOrCreateSingleProductCompleted;
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.outsystems.com/GetAccountBranches", RequestNamespace="http://www.outsystems.com", ResponseNamespace="http://www.outsystems.com", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void GetAccountBranches(string Username, string Password, out CommonStructure[] AccountBranches)
+        {
+            object[] results = this.Invoke("GetAccountBranches", new object[] {Username, Password});
+            AccountBranches = ((CommonStructure[])(results[0]));
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.outsystems.com/GetBranchInformation", RequestNamespace="http://www.outsystems.com", ResponseNamespace="http://www.outsystems.com", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void GetBranchInformation(string Username, string Password, int AccountBranchID, out AccountBranches AccountBranch)
+        {
+            object[] results = this.Invoke("GetBranchInformation", new object[] {Username, Password, AccountBranchID});
+            AccountBranch = ((AccountBranches)(results[0]));
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.outsystems.com/UpdateOrCreateAccountBranch", RequestNamespace="http://www.outsystems.com", ResponseNamespace="http://www.outsystems.com", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void UpdateOrCreateAccountBranch(string Username, string Password, AccountBranches AccountBranch, out bool Success, out int AccountBranchID)
+        {
+            object[] results = this.Invoke("UpdateOrCreateAccountBranch", new object[] {Username, Password, AccountBranch});
+            Success = ((bool)(results[0]));
+            AccountBranchID = ((int)(results[1]));
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.outsystems.com/GetBrands", RequestNamespace="http://www.outsystems.com", ResponseNamespace="http://www.outsystems.com", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void GetBrands(string Username, string Password, out CommonStructure[] Brands)
+        {
+            object[] results = this.Invoke("GetBrands", new object[] {Username, Password});
+            Brands = ((CommonStructure[])(results[0]));
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.outsystems.com/GetCategories", RequestNamespace="http://www.outsystems.com", ResponseNamespace="http://www.outsystems.com", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void GetCategories(string Username, string Password, string SearchText, out CommonStructure[] Categories)
+        {
+            object[] results = this.Invoke("GetCategories", new object[] {Username, Password, SearchText});
+            Categories = ((CommonStructure[])(results[0]));
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.outsystems.com/GetFacetValues", RequestNamespace="http://www.outsystems.com", ResponseNamespace="http://www.outsystems.com", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void GetFacetValues(string Username, string Password, string FacetField, out Text[] FacetValues)
+        {
+            object[] results = this.Invoke("GetFacetValues", new object[] {Username, Password, FacetField});
+            FacetValues = ((Text[])(results[0]));
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.outsystems.com/GetProductList", RequestNamespace="http://www.outsystems.com", ResponseNamespace="http://www.outsystems.com", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void GetProductList(string Username, string Password, string SearchText, out WORCProductBrandProductDetailsRecord[] ProductList)
+        {
+            object[] results = this.Invoke("GetProductList", new object[] {Username, Password, SearchText});
+            ProductList = ((WORCProductBrandProductDetailsRecord[])(results[0]));
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.outsystems.com/GetProductsbyCategoryID", RequestNamespace="http://www.outsystems.com", ResponseNamespace="http://www.outsystems.com", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void GetProductsbyCategoryID(string Username, string Password, string Category, string FieldName, out WORCProductFacetsProductBrandProductDetailsProductDataRecord[] ProductList)
+        {
+            object[] results = this.Invoke("GetProductsbyCategoryID", new object[] {Username, Password, Category, FieldName});
+            ProductList = ((WORCProductFacetsProductBrandProductDetailsProductDataRecord[])(results[0]));
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.outsystems.com/GetProductsbyProductFacetSelection", RequestNamespace="http://www.outsystems.com", ResponseNamespace="http://www.outsystems.com", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void GetProductsbyProductFacetSelection(string Username, string Password, CommonStructure[] FacetSelection, out WORCProductFacetsProductBrandProductDetailsProductDataRecord[] ProductList)
+        {
+            object[] results = this.Invoke("GetProductsbyProductFacetSelection", new object[] {Username, Password, FacetSelection});
+            ProductList = ((WORCProductFacetsProductBrandProductDetailsProductDataRecord[])(results[0]));
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.outsystems.com/GetProductTypes", RequestNamespace="http://www.outsystems.com", ResponseNamespace="http://www.outsystems.com", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void GetProductTypes(string Username, string Password, out CommonStructure[] ProductTypes)
+        {
+            object[] results = this.Invoke("GetProductTypes", new object[] {Username, Password});
+            ProductTypes = ((CommonStructure[])(results[0]));
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.outsystems.com/GetSupplier", RequestNamespace="http://www.outsystems.com", ResponseNamespace="http://www.outsystems.com", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void GetSupplier(string Username, string Password, out CommonStructure[] Suppliers)
+        {
+            object[] results = this.Invoke("GetSupplier", new object[] {Username, Password});
+            Suppliers = ((CommonStructure[])(results[0]));
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.outsystems.com/GetSingleProduct", RequestNamespace="http://www.outsystems.com", ResponseNamespace="http://www.outsystems.com", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string GetSingleProduct(string Username, string Password, int ProductId, out ProductImage[] ProductImages, out B2BProductDataForCreation ProductStructure)
+        {
+            object[] results = this.Invoke("GetSingleProduct", new object[] {Username, Password, ProductId});
+            ProductImages = ((ProductImage[])(results[1]));
+            ProductStructure = ((B2BProductDataForCreation)(results[2]));
+            return ((string)(results[0]));
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.outsystems.com/GetProductInformation", RequestNamespace="http://www.outsystems.com", ResponseNamespace="http://www.outsystems.com", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void GetProductInformation(string Username, string Password, string SKU, bool ActiveOnly, int ProductId, int AccountBranchId, out ProductStructure[] ProductInformation)
+        {
+            object[] results = this.Invoke("GetProductInformation", new object[] {Username, Password, SKU, ActiveOnly, ProductId, AccountBranchId});
+            ProductInformation = ((ProductStructure[])(results[0]));
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.outsystems.com/GetAccountBranchProductInfoByProductID", RequestNamespace="http://www.outsystems.com", ResponseNamespace="http://www.outsystems.com", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public WORCAccountBranchProductInformationAccountBranchesRecord[] GetAccountBranchProductInfoByProductID(string Username, string Password, int ProductId, out string Error)
+        {
+            object[] results = this.Invoke("GetAccountBranchProductInfoByProductID", new object[] {Username, Password, ProductId});
+            Error = ((string)(results[1]));
+            return ((WORCAccountBranchProductInformationAccountBranchesRecord[])(results[0]));
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.outsystems.com/GetAccountBranchProductInfoBySKU", RequestNamespace="http://www.outsystems.com", ResponseNamespace="http://www.outsystems.com", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void GetAccountBranchProductInfoBySKU(string Username, string Password, string SKU, int AccountBranchId, out AccountBranchProductInfoStructure AccountBranchProductInfo)
+        {
+            object[] results = this.Invoke("GetAccountBranchProductInfoBySKU", new object[] {Username, Password, SKU, AccountBranchId});
+            AccountBranchProductInfo = ((AccountBranchProductInfoStructure)(results[0]));
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.outsystems.com/UpdateOrCreateSingleProduct", RequestNamespace="http://www.outsystems.com", ResponseNamespace="http://www.outsystems.com", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string UpdateOrCreateSingleProduct(string Username, string Password, B2BProductDataForCreation ProductData, int ProductId, ProductImage[] ProductImages, AccountBranchProductInformation[] AccountBranchProductInfo, out bool Success)
+        {
+            object[] results = this.Invoke("UpdateOrCreateSingleProduct", new object[] {Username, Password, ProductData, ProductId, ProductImages, AccountBranchProductInfo});
+            Success = ((bool)(results[1]));
+            return ((string)(results[0]));
+        }
+
+        /// <remarks/>
+        public void UpdateOrCreateSingleProductAsync(string Username, string Password, B2BProductDataForCreation ProductData, int ProductId, ProductImage[] ProductImages, AccountBranchProductInformation[] AccountBranchProductInfo)
+        {
+            if ((this.UpdateOrCreateSingleProductOperationCompleted == null))
+            {
+                this.UpdateOrCreateSingleProductOperationCompleted = new System.Threading.SendOrPostCallback(this.OnUpdateOrCreateSingleProductOperationCompleted);
+            }
+            this.InvokeAsync("UpdateOrCreateSingleProduct", new object[] {Username, Password, ProductData, ProductId, ProductImages, AccountBranchProductInfo}, this.UpdateOrCreateSingleProductOperationCompleted, null);
+        }
+
+        private void OnUpdateOrCreateSingleProductOperationCompleted(object arg)
+        {
+            if ((this.UpdateOrCreateSingleProductCompleted != null))
+            {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.UpdateOrCreateSingleProductCompleted(this, new UpdateOrCreateSingleProductCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.outsystems.com/AddSingleProductImage", RequestNamespace="http://www.outsystems.com", ResponseNamespace="http://www.outsystems.com", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void AddSingleProductImage(string Username, string Password, int ProductId, string ImageUrl, bool IsThumbnail, out bool Success)
+        {
+            object[] results = this.Invoke("AddSingleProductImage", new object[] {Username, Password, ProductId, ImageUrl, IsThumbnail});
+            Success = ((bool)(results[0]));
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.outsystems.com/GetCustomers", RequestNamespace="http://www.outsystems.com", ResponseNamespace="http://www.outsystems.com", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void GetCustomers(string Username, string Password, int AccountBranchID, out B2CUser[] Customers)
+        {
+            object[] results = this.Invoke("GetCustomers", new object[] {Username, Password, AccountBranchID});
+            Customers = ((B2CUser[])(results[0]));
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.outsystems.com/GetB2COrdersByAccountBranchID", RequestNamespace="http://www.outsystems.com", ResponseNamespace="http://www.outsystems.com", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void GetB2COrdersByAccountBranchID(string Username, string Password, System.DateTime DateFrom, bool Last24, int AccountBranchID, out B2COrderStructure[] Orders)
+        {
+            object[] results = this.Invoke("GetB2COrdersByAccountBranchID", new object[] {Username, Password, DateFrom, Last24, AccountBranchID});
+            Orders = ((B2COrderStructure[])(results[0]));
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.outsystems.com/GetPaymentsByAccountBranchID", RequestNamespace="http://www.outsystems.com", ResponseNamespace="http://www.outsystems.com", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void GetPaymentsByAccountBranchID(string Username, string Password, int AccountBranchID, System.DateTime DateFrom, bool Last24, out OrderPaymentStructure[] Payments)
+        {
+            object[] results = this.Invoke("GetPaymentsByAccountBranchID", new object[] {Username, Password, AccountBranchID, DateFrom, Last24});
+            Payments = ((OrderPaymentStructure[])(results[0]));
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.outsystems.com/UpdateOrder", RequestNamespace="http://www.outsystems.com", ResponseNamespace="http://www.outsystems.com", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void UpdateOrder(string Username, string Password, OrderInfoStructure OrderInfo, WORCOrderItemOrderItemMessageRecord[] OrderItems)
+        {
+            object[] results = this.Invoke("UpdateOrder", new object[] {Username, Password, OrderInfo, OrderItems});
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
+    public delegate void UpdateOrCreateSingleProductCompletedEventHandler(object sender, UpdateOrCreateSingleProductCompletedEventArgs e);
+
+    /// <remarks/>
+    /// Its results start as PlaceOrder's do: Result, then Success.
+    public partial class UpdateOrCreateSingleProductCompletedEventArgs : PlaceOrderCompletedEventArgs
+    {
+        internal UpdateOrCreateSingleProductCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(results, exception, cancelled, userState)
+        {
+        }
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.outsystems.com")]
+    public partial class CommonStructure {
+        public string Name { get; set; }
+        public string Value { get; set; }
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.outsystems.com")]
+    public partial class Text {
+        public string Value { get; set; }
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.outsystems.com")]
+    public partial class AccountBranches {
+        public int Id { get; set; }
+        public string BranchCode { get; set; }
+        public string Name { get; set; }
+        public string AddressLine1 { get; set; }
+        public string AddressLine2 { get; set; }
+        public string Province { get; set; }
+        public string PostalCode { get; set; }
+        public string CityName { get; set; }
+        public string Country { get; set; }
+        public string Phonenumber { get; set; }
+        public string Email { get; set; }
+        public decimal GPSLatitudeCoordinate { get; set; }
+        public decimal GPSLongitudeCoordinate { get; set; }
+        public string DeliveryDetails { get; set; }
+        public string EFTDetails { get; set; }
+        public bool CreditCardPaymentEnabled { get; set; }
+        public string MerchantAccountCode { get; set; }
+        public string OrderCCAndErrorEmail { get; set; }
+        public bool UseDefaultHeaders { get; set; }
+        public bool UseDefaultMail { get; set; }
+        public bool isActive { get; set; }
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.outsystems.com")]
+    public partial class B2CUser {
+        public int Id { get; set; }
+        public string Username { get; set; }
+        public string Title { get; set; }
+        public string FirstName { get; set; }
+        public string LastName { get; set; }
+        public string Gender { get; set; }
+        public string Email { get; set; }
+        public string CellphoneNumber { get; set; }
+        public string TelNumber { get; set; }
+        public string Address { get; set; }
+        public string Suburb { get; set; }
+        public string CityName { get; set; }
+        public string Province { get; set; }
+        public string PostalCode { get; set; }
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.outsystems.com")]
+    public partial class AccountBranchProductInformation {
+        public int Id { get; set; }
+        public int AccountBranchId { get; set; }
+        public int ProductId { get; set; }
+        public decimal ListPrice { get; set; }
+        public decimal RetailPrice { get; set; }
+        public int Stock { get; set; }
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.outsystems.com")]
+    public partial class AccountBranchProductInfoStructure : AccountBranchProductInformation {
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.outsystems.com")]
+    public partial class WORCAccountBranchProductInformationAccountBranchesRecord {
+        public AccountBranchProductInformation ssENAccountBranchProductInformation { get; set; }
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.outsystems.com")]
+    public partial class ProductStructure : B2BProductDataForCreation {
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.outsystems.com")]
+    public partial class OrderStatus {
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.outsystems.com")]
+    public partial class WORCOrderItemOrderItemMessageRecord {
     }
 }
