@@ -1,5 +1,4 @@
 using System.Linq;
-using BravoTix;
 using BravoTix.WebData;
 using BravoTix.WebReferenceProductUpdates;
 using Xunit;
@@ -10,14 +9,8 @@ namespace melvinix.Tests
     /// WebData.Products against the shop service (see ShopTests); changes are put back.
     /// </summary>
     [Collection("Shop")]
-    public class ProductsTests
+    public class ProductsTests : ShopAccount
     {
-        public ProductsTests()
-        {
-            EcomPubClass._Username = "demo";
-            EcomPubClass._Password = "demo";
-        }
-
         [Fact]
         public void ProductLookups()
         {

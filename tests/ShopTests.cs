@@ -7,19 +7,23 @@ using Xunit;
 
 namespace melvinix.Tests
 {
+    /// <summary>Each shop test starts with the demo account of the shop's data.</summary>
+    public abstract class ShopAccount
+    {
+        protected ShopAccount()
+        {
+            EcomPubClass._Username = "demo";
+            EcomPubClass._Password = "demo";
+        }
+    }
+
     /// <summary>
     /// The shop calls, against the shop service that stubs/services.sh starts (its data:
     /// stubs/ShopService/shopdata.xml). Tests that change the shop put back what they change.
     /// </summary>
     [Collection("Shop")]
-    public class ShopTests
+    public class ShopTests : ShopAccount
     {
-        public ShopTests()
-        {
-            EcomPubClass._Username = "demo";
-            EcomPubClass._Password = "demo";
-        }
-
         [Fact]
         public void BranchesListAndInformation()
         {
