@@ -253,3 +253,56 @@ CREATE TABLE Customer (
     BranchCode VARCHAR(100) NULL,
     PRIMARY KEY (CustomerNumber)
 );
+
+-- The ERP's company settings, warehouses and users, as the e-commerce module reads them.
+CREATE TABLE Company (
+    ID INT NOT NULL,
+    BranchesEnabled BOOLEAN NOT NULL DEFAULT 0,
+    PRIMARY KEY (ID)
+);
+
+CREATE TABLE Warehouse (
+    WarehouseCode VARCHAR(20) NOT NULL,
+    BranchCode VARCHAR(20) NULL,
+    PRIMARY KEY (WarehouseCode)
+);
+
+CREATE TABLE Users (
+    UserName VARCHAR(50) NOT NULL,
+    DefaultWarehouse VARCHAR(20) NULL,
+    A4Printer VARCHAR(100) NULL,
+    LabelPrinter VARCHAR(100) NULL,
+    PRIMARY KEY (UserName)
+);
+
+CREATE TABLE TaxType (
+    TType VARCHAR(20) NOT NULL,
+    Percentage DOUBLE NOT NULL DEFAULT 0,
+    PRIMARY KEY (TType)
+);
+
+-- Number pools: each NumberPool.PrefixField and NumberField member names a column of the one row
+-- of NumberPrefix and NumberCounter; NumberPool holds the numbers drawn ahead of use.
+CREATE TABLE NumberPrefix (
+    ID INT NOT NULL,
+    Field1 VARCHAR(10) NOT NULL DEFAULT 'C',
+    pfReceiptNumber VARCHAR(10) NOT NULL DEFAULT 'R',
+    PRIMARY KEY (ID)
+);
+INSERT INTO NumberPrefix (ID) VALUES (1);
+
+CREATE TABLE NumberCounter (
+    ID INT NOT NULL,
+    Field1 INT NOT NULL DEFAULT 0,
+    nfPayment INT NOT NULL DEFAULT 0,
+    PRIMARY KEY (ID)
+);
+INSERT INTO NumberCounter (ID) VALUES (1);
+
+CREATE TABLE NumberPool (
+    ID INT NOT NULL AUTO_INCREMENT,
+    NumberType VARCHAR(30) NOT NULL,
+    PoolNumber VARCHAR(30) NOT NULL,
+    Used BOOLEAN NOT NULL DEFAULT 0,
+    PRIMARY KEY (ID)
+);
