@@ -13,3 +13,8 @@ INSERT INTO Customer (CustomerNumber, CustomerName, CustomertFirstName, Initial,
 
 INSERT INTO ECOMConfig (ID, Username, Password, WebURL, AdminWebURL) VALUES
     (1, 'demo', 'demo', 'http://127.0.0.1:8088/', 'http://127.0.0.1:8088/admin/');
+
+INSERT INTO Company (ID, BranchesEnabled) VALUES (1, 1);
+INSERT INTO Warehouse (WarehouseCode, BranchCode) VALUES ('WH1', 'CPT');
+INSERT INTO Users (UserName, DefaultWarehouse, A4Printer, LabelPrinter) VALUES ('ADMIN', 'WH1', 'A4', 'LABEL');
+INSERT INTO TaxType (TType, Percentage) VALUES ('VAT', 15), ('ZERO', 0);

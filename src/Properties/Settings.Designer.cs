@@ -38,5 +38,35 @@ namespace melvinix.Properties
                 return ((string)(this["melvinix_WebReferenceProductUpdates_ProductUpdates"]));
             }
         }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("ADMIN")]
+        public string UserName
+        {
+            get
+            {
+                return ((string)(this["UserName"]));
+            }
+        }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("WEB")]
+        public string TillName
+        {
+            get
+            {
+                return ((string)(this["TillName"]));
+            }
+        }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("1")]
+        public string CashDrawer
+        {
+            get
+            {
+                return ((string)(this["CashDrawer"]));
+            }
+        }
     }
 }
