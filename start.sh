@@ -4,9 +4,10 @@ set -e
 cd "$(dirname "$0")"
 export MONO_IOMAP=all
 bash stubs/services.sh
-if [ "$(mysql -N melvinix -e 'SELECT COUNT(*) FROM Inventory')" = 0 ]; then
-    mysql melvinix < stubs/demo-data.sql
-fi
+# The demo database is made anew at each start, from db/schema.sql and stubs/demo-data.sql.
+mysql -e "DROP DATABASE IF EXISTS melvinix; CREATE DATABASE melvinix"
+mysql melvinix < db/schema.sql
+mysql melvinix < stubs/demo-data.sql
 dotnet build src/melvinix.csproj
 if [ -n "$DISPLAY" ]; then
     mono src/bin/Debug/net48/melvinix.exe

@@ -5,8 +5,7 @@ set -e
 cd "$(dirname "$0")/.."
 
 # MariaDB stands in for SQL Server (see stubs/SqlServer/): sql_mode MSSQL reads [bracketed] names.
-# The program's database comes from db/schema.sql; the user may also make the tests' own
-# databases (melvinix_test_*).
+# The user may make the program's database and the tests' own databases (melvinix_test_*).
 if ! mysqladmin ping --silent >/dev/null 2>&1; then
     mkdir -p /run/mysqld
     chown mysql:mysql /run/mysqld
@@ -19,14 +18,10 @@ fi
 # A server that the package's install already started runs in its own mode, hence SET GLOBAL.
 mysql <<'SQL'
 SET GLOBAL sql_mode = 'MSSQL';
-CREATE DATABASE IF NOT EXISTS melvinix;
 CREATE USER IF NOT EXISTS 'melvinix'@'127.0.0.1' IDENTIFIED BY 'melvinix';
 GRANT ALL ON melvinix.* TO 'melvinix'@'127.0.0.1';
 GRANT ALL ON `melvinix\_test\_%`.* TO 'melvinix'@'127.0.0.1';
 SQL
-if [ -z "$(mysql -N -e "SHOW TABLES FROM melvinix LIKE 'Inventory'")" ]; then
-    mysql melvinix < db/schema.sql
-fi
 
 # The web shop's SOAP service (stubs/ShopService) on 127.0.0.1:8088, started once and left running.
 shop_up() { (exec 3<>/dev/tcp/127.0.0.1/8088) 2>/dev/null; }
