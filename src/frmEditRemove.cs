@@ -3,8 +3,6 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using DevExpress.XtraEditors;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraPrinting;
-using DevExpress.XtraReports.Parameters;
 using DevExpress.XtraEditors.Repository;
 using WORCProductBrandProductDetailsRecord = BravoTix.WebReferenceProductUpdates.WORCProductBrandProductDetailsRecord;
 

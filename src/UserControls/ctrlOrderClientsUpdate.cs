@@ -5,9 +5,7 @@ using MelvinixDataLib;
 
 
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
 using BravoTix.WebReferenceProductUpdates;
-using DevExpress.XtraPrinting;
 using DevExpress.XtraSplashScreen;
 using DevExpress.XtraEditors.Repository;
 using System.Net.NetworkInformation;

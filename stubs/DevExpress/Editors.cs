@@ -23,6 +23,23 @@ namespace DevExpress.XtraEditors
 
     public class XtraForm : Form
     {
+        /// <summary>
+        /// Writes the focused control's bound values to their data source, as validating it does;
+        /// Mono's ContainerControl.Validate does nothing.
+        /// </summary>
+        public new bool Validate()
+        {
+            Control control = ActiveControl;
+            while (control is ContainerControl container && container.ActiveControl != null)
+            {
+                control = container.ActiveControl;
+            }
+            foreach (Binding binding in control?.DataBindings.Cast<Binding>() ?? Enumerable.Empty<Binding>())
+            {
+                binding.WriteValue();
+            }
+            return true;
+        }
     }
 
     public class XtraUserControl : UserControl
@@ -237,7 +254,8 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public class RadioGroup : FlowLayoutPanel
+    /// <summary>Its items side by side, each as wide as its text.</summary>
+    public class RadioGroup : Panel
     {
         public RadioGroup()
         {
@@ -246,7 +264,7 @@ namespace DevExpress.XtraEditors
                 Controls.Clear();
                 foreach (RadioGroupItem item in Properties.Items)
                 {
-                    RadioButton button = new RadioButton { Text = item.Description, AutoSize = true };
+                    RadioButton button = new RadioButton { Text = item.Description, AutoEllipsis = true };
                     button.CheckedChanged += (s, e) =>
                     {
                         if (((RadioButton)s).Checked)
@@ -263,6 +281,18 @@ namespace DevExpress.XtraEditors
         public BarManager MenuManager { get; set; }
 
         public event EventHandler SelectedIndexChanged;
+
+        protected override void OnLayout(LayoutEventArgs e)
+        {
+            base.OnLayout(e);
+            int x = 0;
+            foreach (Control button in Controls)
+            {
+                int width = button.PreferredSize.Width + 8;
+                button.SetBounds(x, 0, width, ClientSize.Height);
+                x += width;
+            }
+        }
 
         public int SelectedIndex
         {
