@@ -95,7 +95,7 @@ namespace DevExpress.XtraReports.UI
         public void ShowPreview()
         {
             Form preview = new Form { Text = report.GetType().Name, Size = new Size(800, 600) };
-            preview.Controls.Add(new TextBox
+            TextBox page = new TextBox
             {
                 Multiline = true,
                 ReadOnly = true,
@@ -104,8 +104,10 @@ namespace DevExpress.XtraReports.UI
                 Dock = DockStyle.Fill,
                 Font = new Font(FontFamily.GenericMonospace, 10),
                 Text = report.CreateDocumentText(),
-            });
+            };
+            preview.Controls.Add(page);
             preview.Show();
+            page.Select(0, 0);
         }
     }
 }
