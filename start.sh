@@ -8,6 +8,8 @@ bash stubs/services.sh
 mysql -e "DROP DATABASE IF EXISTS melvinix; CREATE DATABASE melvinix"
 mysql melvinix < db/schema.sql
 mysql melvinix < stubs/demo-data.sql
+# The demo user's printers A4 and LABEL: folders under the setting PrinterSpoolFolder.
+mkdir -p /tmp/melvinix-printers/A4 /tmp/melvinix-printers/LABEL
 dotnet build src/melvinix.csproj
 if [ -n "$DISPLAY" ]; then
     mono src/bin/Debug/net48/melvinix.exe

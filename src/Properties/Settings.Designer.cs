@@ -68,5 +68,15 @@ namespace melvinix.Properties
                 return ((string)(this["CashDrawer"]));
             }
         }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("/tmp/melvinix-printers")]
+        public string PrinterSpoolFolder
+        {
+            get
+            {
+                return ((string)(this["PrinterSpoolFolder"]));
+            }
+        }
     }
 }
