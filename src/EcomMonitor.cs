@@ -4,9 +4,7 @@ using DevExpress.XtraEditors;
 
 using MelvinixDataLib;
 using System.Data.SqlClient;
-using ClassLibraryClass;
 using BravoTix.WebReferenceProductUpdates;
-using BackgroundWorkerExtended;
 using melvinix;
 using System.Windows.Forms;
 

@@ -17,10 +17,13 @@ namespace melvinix.Tests
         private readonly MySqlConnectionStringBuilder server;
         private readonly string name = "melvinix_test_" + Process.GetCurrentProcess().Id;
 
+        /// <summary>The program's settings (melvinix.Properties.Settings.Default).</summary>
+        internal static readonly SettingsBase Settings = (SettingsBase)typeof(LinqSqlMelvinixDataContext).Assembly
+            .GetType("melvinix.Properties.Settings").GetProperty("Default").GetValue(null);
+
         public DatabaseFixture()
         {
-            var settings = (SettingsBase)typeof(LinqSqlMelvinixDataContext).Assembly
-                .GetType("melvinix.Properties.Settings").GetProperty("Default").GetValue(null);
+            var settings = Settings;
             server = new MySqlConnectionStringBuilder((string)settings["NewDataSQLConnectionString"]) { Database = "" };
             Run(server, "DROP DATABASE IF EXISTS " + name + "; CREATE DATABASE " + name);
             var database = new MySqlConnectionStringBuilder(server.ConnectionString) { Database = name };

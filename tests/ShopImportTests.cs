@@ -1,0 +1,111 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using BravoTix;
+using BravoTix.UserControls;
+using BravoTix.WebReferenceProductUpdates;
+using Xunit;
+
+namespace melvinix.Tests
+{
+    /// <summary>
+    /// The import of the shop's customers, orders and payments (stubs/ShopService/shopdata.xml:
+    /// branch 1 holds customers 101 and 102 and orders 5001 to 5003, paid 5001 and 5003; branch 2
+    /// customer 103 and order 5004).
+    /// </summary>
+    public class ShopImportTests : ShopScreenCase
+    {
+        public ShopImportTests(DatabaseFixture database) : base(database)
+        {
+        }
+
+        static int[] Clients() { return Ids(db => db.ECOMClients, c => c.EcomID); }
+        static int[] Orders() { return Ids(db => db.ECOMOrderHeaders, o => o.ECOMID); }
+        static int[] Lines() { return Ids(db => db.ECOMOrderLines, l => l.ECOMOrderID); }
+        static int[] Payments() { return Ids(db => db.ECOMPaymentInfos, p => p.OrderID); }
+
+        [Fact]
+        public void CustomersAreImportedOnce()
+        {
+            for (int run = 0; run < 2; run++)
+            {
+                WebCustomers.GetCustomers(1, out B2CUser[] customers);
+                WebCustomers.AddNewCustomers(customers);
+            }
+            Assert.Equal(new[] { 101, 102 }, Clients());
+            using (var db = new LinqSqlMelvinixDataContext())
+            {
+                var anna = db.ECOMClients.Single(c => c.EcomID == 101);
+                Assert.Equal(new[] { "Smith", "anna.smith@mail.example", "0821110001", "Gardens", "0" },
+                    new[] { anna.LastName, anna.EMail, anna.CellNumber, anna.Suburb, anna.MelvinixCustomerNumber });
+            }
+        }
+
+        [Fact]
+        public void OrdersAreImportedOnceWithTheirLines()
+        {
+            for (int run = 0; run < 2; run++)
+            {
+                WebOrders.GetBranchOrders(1, DateTime.Now.AddMonths(-1), false, out B2COrderStructure[] orders);
+                WebOrders.AddNewOrdersToMelvinix(orders, 1);
+            }
+            Assert.Equal(new[] { 5001, 5002, 5003 }, Orders());
+            Assert.Equal(new[] { 5001, 5001, 5002, 5003 }, Lines());
+            using (var db = new LinqSqlMelvinixDataContext())
+            {
+                var order = db.ECOMOrderHeaders.Single(o => o.ECOMID == 5001);
+                Assert.Equal(101, order.ECOMClientID);
+                Assert.Equal(1778.00, order.OrderAmount);
+                Assert.True(order.IsPaid);
+                Assert.False(order.Invoiced);
+                Assert.Equal(2, db.ECOMOrderLines.Single(l => l.ECOMOrderID == 5001 && l.SKU == "SKU-1003").Quantity);
+            }
+        }
+
+        [Fact]
+        public void PaymentsAreImportedOnce()
+        {
+            for (int run = 0; run < 2; run++)
+            {
+                WebOrders.GetBranchPayments(1, DateTime.Now.AddMonths(-1), false, out OrderPaymentStructure[] payments);
+                WebOrders.AddNewPaymentsToMelvinix(payments);
+            }
+            Assert.Equal(new[] { 5001, 5003 }, Payments());
+            using (var db = new LinqSqlMelvinixDataContext())
+            {
+                Assert.Equal("A SMITH", db.ECOMPaymentInfos.Single(p => p.OrderID == 5001).CardHolderName);
+            }
+        }
+
+        [Fact]
+        public void MonitorGetsTheBranchsNewOrdersAndClients()
+        {
+            EcomMonitor.GetNewOrders(2, false);
+            EcomMonitor.GetNewClients(2);
+            Assert.Equal(new[] { 5004 }, Orders());
+            Assert.Equal(new[] { 103 }, Clients());
+        }
+
+        [Fact]
+        public void MonitorTickImportsOrSaysTheShopIsOffline()
+        {
+            var monitor = Show(new ctrlOrderClientsUpdate { BranchID = 1 });
+            Online = false;
+            Tick(monitor.timer1);
+            Assert.Equal("No internet connection at this moment.", Field<Label>(monitor, "lblMessage").Text);
+            Assert.Empty(Orders());
+
+            Online = true;
+            Tick(monitor.timer1);
+            Assert.False(monitor.timer1.Enabled);
+            for (var end = DateTime.Now.AddSeconds(30); !monitor.timer1.Enabled && DateTime.Now < end;)
+            {
+                Application.DoEvents();
+            }
+            Assert.True(monitor.timer1.Enabled);
+            Assert.Equal(new[] { 101, 102 }, Clients());
+            Assert.Equal(new[] { 5001, 5002, 5003 }, Orders());
+            Assert.Equal(new[] { 5001, 5003 }, Payments());
+        }
+    }
+}
