@@ -1,5 +1,3 @@
-using System.Drawing;
-using System.Windows.Forms;
 using DevExpress.XtraReports.UI;
 
 namespace BravoTix.Reports
@@ -7,13 +5,8 @@ namespace BravoTix.Reports
     /// <summary>
     /// The web order: its number and date, the client and address, one line per order line, the totals.
     /// </summary>
-    public class rptOrder : XtraReport
+    public class rptOrder : OrderReport
     {
-        public BindingSource bsHeader = new BindingSource();
-        public BindingSource bsLines = new BindingSource();
-        public BindingSource bsClient = new BindingSource();
-        public BindingSource bsReportParameters = new BindingSource();
-
         public rptOrder()
         {
             DataSource = bsLines;
@@ -32,22 +25,6 @@ namespace BravoTix.Reports
                 Field(bsHeader, "ShippingTotal", "Shipping {0:0.00}", 0, 1),
                 Field(bsHeader, "OrderAmount", "Total {0:0.00}", 0, 2),
                 Field(bsReportParameters, "PrintedBy", "Printed by {0}", 0, 3), Field(bsReportParameters, "PrintDate", "{0:yyyy/MM/dd HH:mm}", 200, 3)));
-        }
-
-        internal static Band Band(Band Band, params XRLabel[] Labels)
-        {
-            Band.Controls.AddRange(Labels);
-            return Band;
-        }
-
-        internal static XRLabel Label(string Text, int X, int Line)
-        {
-            return new XRLabel { Text = Text, Location = new Point(X, Line * 20) };
-        }
-
-        internal static XRLabel Field(BindingSource Source, string Member, string Format, int X, int Line)
-        {
-            return new XRLabel { DataSource = Source, DataMember = Member, FormatString = Format, Location = new Point(X, Line * 20) };
         }
     }
 }
