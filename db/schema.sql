@@ -306,3 +306,75 @@ CREATE TABLE NumberPool (
     Used BOOLEAN NOT NULL DEFAULT 0,
     PRIMARY KEY (ID)
 );
+
+-- Customer accounts: each account entry (invoice, payment, journal) of a customer, the receipts
+-- booked at a till, the invoices with their lines, and the balance the entries sum to.
+CREATE TABLE CustTransaction (
+    ID INT NOT NULL AUTO_INCREMENT,
+    CustomerNumber VARCHAR(20) NOT NULL,
+    TransDate DATETIME NOT NULL,
+    TransType VARCHAR(20) NOT NULL,
+    Reference VARCHAR(30) NULL,
+    Amount DOUBLE NOT NULL DEFAULT 0,
+    InvoiceNumber VARCHAR(30) NULL,
+    Description VARCHAR(100) NULL,
+    Period INT NOT NULL DEFAULT 0,
+    Notes VARCHAR(255) NULL,
+    Reversed BOOLEAN NOT NULL DEFAULT 0,
+    PRIMARY KEY (ID),
+    KEY (CustomerNumber)
+);
+
+CREATE TABLE CustPayment (
+    ID INT NOT NULL AUTO_INCREMENT,
+    PaymentType VARCHAR(20) NULL,
+    PaymentDate DATETIME NOT NULL,
+    CustomerNumber VARCHAR(20) NOT NULL,
+    CustomerName VARCHAR(100) NULL,
+    Reference VARCHAR(100) NULL,
+    Bank VARCHAR(100) NULL,
+    UserName VARCHAR(50) NULL,
+    Amount DOUBLE NOT NULL DEFAULT 0,
+    Discount DOUBLE NOT NULL DEFAULT 0,
+    Cash DOUBLE NOT NULL DEFAULT 0,
+    Card DOUBLE NOT NULL DEFAULT 0,
+    Cheque DOUBLE NOT NULL DEFAULT 0,
+    EFT DOUBLE NOT NULL DEFAULT 0,
+    Voucher DOUBLE NOT NULL DEFAULT 0,
+    ReceiptNumber VARCHAR(30) NULL,
+    Period INT NOT NULL DEFAULT 0,
+    Notes VARCHAR(255) NULL,
+    Reversed INT NOT NULL DEFAULT 0,
+    TillName VARCHAR(50) NULL,
+    CashDrawer VARCHAR(50) NULL,
+    CardType VARCHAR(50) NULL,
+    Points INT NOT NULL DEFAULT 0,
+    VoucherNumber VARCHAR(50) NULL,
+    BranchCode VARCHAR(20) NULL,
+    PRIMARY KEY (ID)
+);
+
+CREATE TABLE Invoice (
+    InvoiceNumber VARCHAR(30) NOT NULL,
+    CustomerNumber VARCHAR(20) NOT NULL,
+    InvoiceDate DATETIME NOT NULL,
+    EcommOrderNumber VARCHAR(30) NULL,
+    Total DOUBLE NOT NULL DEFAULT 0,
+    UserName VARCHAR(50) NULL,
+    PRIMARY KEY (InvoiceNumber)
+);
+
+CREATE TABLE InvoiceLine (
+    ID INT NOT NULL AUTO_INCREMENT,
+    InvoiceNumber VARCHAR(30) NOT NULL,
+    SKU VARCHAR(50) NULL,
+    Description VARCHAR(255) NULL,
+    Quantity INT NOT NULL DEFAULT 0,
+    UnitPrice DOUBLE NOT NULL DEFAULT 0,
+    PRIMARY KEY (ID),
+    KEY (InvoiceNumber)
+);
+
+ALTER TABLE Customer ADD CurrentBalance DOUBLE NOT NULL DEFAULT 0;
+ALTER TABLE NumberPrefix ADD pfInvoiceNumber VARCHAR(10) NOT NULL DEFAULT 'I';
+ALTER TABLE NumberCounter ADD nfInvoice INT NOT NULL DEFAULT 0;

@@ -3,15 +3,15 @@ using System.Linq;
 namespace MelvinixDataLib
 {
     /// <summary>
-    /// Numbers (customer codes, receipt numbers) drawn from a pool: CheckPool makes sure an unused
-    /// number waits in the pool, GetNextItemNumber hands it out as "number,id" and
+    /// Numbers (customer codes, receipt and invoice numbers) drawn from a pool: CheckPool makes sure
+    /// an unused number waits in the pool, GetNextItemNumber hands it out as "number,id" and
     /// SetAsUsedPoolNumber takes it out once the record that carries it is saved.
     /// </summary>
     public static class NumberPool
     {
-        public enum PrefixField { Field1, pfReceiptNumber }
-        public enum NumberField { Field1, nfPayment }
-        public enum NumberType { CSN, ntReceiptNumber }
+        public enum PrefixField { Field1, pfReceiptNumber, pfInvoiceNumber }
+        public enum NumberField { Field1, nfPayment, nfInvoice }
+        public enum NumberType { CSN, ntReceiptNumber, ntInvoiceNumber }
 
         public static void CheckPool(PrefixField Prefix, NumberField Number, NumberType Type)
         {

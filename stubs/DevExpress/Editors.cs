@@ -48,9 +48,12 @@ namespace DevExpress.XtraEditors
 
     public static class XtraMessageBox
     {
+        /// <summary>For tests only: when set, Show hands it the text and returns its answer instead of showing a box.</summary>
+        public static Func<string, DialogResult> Answer;
+
         public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon)
         {
-            return MessageBox.Show(text, caption, buttons, icon);
+            return Answer != null ? Answer(text) : MessageBox.Show(text, caption, buttons, icon);
         }
     }
 
