@@ -24,9 +24,14 @@ namespace melvinix.Tests
 
         protected ShopScreenCase(DatabaseFixture database)
         {
+            Execute("DELETE FROM ECOMOrderHeader; DELETE FROM ECOMOrderLine; DELETE FROM ECOMClient; DELETE FROM ECOMPaymentInfo");
+        }
+
+        protected static void Execute(string sql, params object[] values)
+        {
             using (var db = new LinqSqlMelvinixDataContext())
             {
-                db.ExecuteCommand("DELETE FROM ECOMOrderHeader; DELETE FROM ECOMOrderLine; DELETE FROM ECOMClient; DELETE FROM ECOMPaymentInfo");
+                db.ExecuteCommand(sql, values);
             }
         }
 
