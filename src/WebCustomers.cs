@@ -113,8 +113,8 @@ namespace BravoTix
                         if (NEmailExists == true)
                         {
                             NCellExists = true;
-                            NEmailExists = Fdc.Customers.Where(C => C.EmailAddress.Replace(" ", "") == CurrentClient.EMail).FirstOrDefault() != null;
-                            if (NEmailExists == true)
+                            // With the e-mail matching as well, the e-mail's account is taken.
+                            if (Fdc.Customers.Where(C => C.EmailAddress.Replace(" ", "") == CurrentClient.EMail).FirstOrDefault() != null)
                             {
                                 NCellExists = false;
                             }
