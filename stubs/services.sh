@@ -34,3 +34,17 @@ if ! shop_up; then
     done
     shop_up
 fi
+
+# The FTP server that product images are uploaded to (Debian's python3-pyftpdlib), on 127.0.0.1:2121
+# with the user and image folder of src/app.config; its root is a folder on this machine.
+ftp_root=/tmp/melvinix-ftp
+ftp_up() { (exec 3<>/dev/tcp/127.0.0.1/2121) 2>/dev/null; }
+mkdir -p "$ftp_root/p/new"
+if ! ftp_up; then
+    setsid nohup /usr/bin/python3 -m pyftpdlib -i 127.0.0.1 -p 2121 -u melvinix -P melvinix -w -d "$ftp_root" > "$ftp_root.log" 2>&1 < /dev/null &
+    for i in $(seq 1 30); do
+        ftp_up && break
+        sleep 1
+    done
+    ftp_up
+fi

@@ -68,5 +68,55 @@ namespace melvinix.Properties
                 return ((string)(this["CashDrawer"]));
             }
         }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("127.0.0.1")]
+        public string FtpHost
+        {
+            get
+            {
+                return ((string)(this["FtpHost"]));
+            }
+        }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("2121")]
+        public string FtpPort
+        {
+            get
+            {
+                return ((string)(this["FtpPort"]));
+            }
+        }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("melvinix")]
+        public string FtpUser
+        {
+            get
+            {
+                return ((string)(this["FtpUser"]));
+            }
+        }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("melvinix")]
+        public string FtpPassword
+        {
+            get
+            {
+                return ((string)(this["FtpPassword"]));
+            }
+        }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("p/new")]
+        public string FtpFolder
+        {
+            get
+            {
+                return ((string)(this["FtpFolder"]));
+            }
+        }
     }
 }
