@@ -1,5 +1,8 @@
 using System;
 using System.ComponentModel;
+using System.Configuration;
+using System.Drawing;
+using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -59,7 +62,7 @@ namespace melvinix.Tests
             {
                 this.id = id;
                 Products.GetSingleProductData(id, out images, out data);
-                branches = Branches(id);
+                branches = BranchRecords(id);
             }
 
             public void Dispose()
@@ -68,14 +71,14 @@ namespace melvinix.Tests
             }
         }
 
-        static AccountBranchProductInformation[] Branches(int productId)
+        static AccountBranchProductInformation[] BranchRecords(int productId)
         {
             return Products.GetAccountProductInfo(productId, out _).Select(b => b.ssENAccountBranchProductInformation).ToArray();
         }
 
         static AccountBranchProductInformation Branch(int productId, int branchId)
         {
-            return Branches(productId).Single(b => b.AccountBranchId == branchId);
+            return BranchRecords(productId).Single(b => b.AccountBranchId == branchId);
         }
 
         static B2BProductDataForCreation Product(int id)
@@ -152,6 +155,16 @@ namespace melvinix.Tests
             WhenOpen(f => f.GetType().Name == "MessageBoxForm", f => f.DialogResult = answer);
         }
 
+        /// <summary>Picks the file in the next file dialog, as typing its name and pressing Open does.</summary>
+        static void ChooseFile(string path)
+        {
+            WhenOpen(f => f.GetType().Name == "DialogForm", f =>
+            {
+                f.Controls.OfType<ComboBox>().First(c => c.DropDownStyle != ComboBoxStyle.DropDownList).Text = path;
+                f.Controls.OfType<Button>().Single(b => b.Text == "Open").PerformClick();
+            });
+        }
+
         [Fact]
         public void WebEditOpensOnTheShopAndItsRadialMenuOpensEachDialogForTheChosenProduct()
         {
@@ -174,7 +187,8 @@ namespace melvinix.Tests
             {
                 WhenOpen(f => f.Modal, f =>
                 {
-                    opened.Add(f.GetType().Name + " " + Field(f, "SelectedID") + " " + Field(f, "BranchAccountID"));
+                    opened.Add(f.GetType().Name + " " + Field(f, "SelectedID") + " " + Field(f, "BranchAccountID")
+                        + (f is frmEditProduct p ? " " + p.BrandList.Count + " brands " + p.CatList.Count + " categories" : ""));
                     f.Close();
                 });
                 // After each dialog the code clears Internet Explorer's cache through rundll32.exe,
@@ -183,10 +197,179 @@ namespace melvinix.Tests
                     .Invoke(form, new object[] { menu, new ItemClickEventArgs(link.Item, link) }));
                 Assert.IsType<Win32Exception>(ex.InnerException);
             }
-            Assert.Equal(new[] { "frmEditProduct 2 1", "frmWebImageEdit 2 1", "frmEditPrice 2 1", "frmEditSpecs 2 1", "frmEditRemove 2 1" }, opened);
+            Assert.Equal(new[] { "frmEditProduct 2 1 2 brands 3 categories", "frmWebImageEdit 2 1", "frmEditPrice 2 1", "frmEditSpecs 2 1", "frmEditRemove 2 1" }, opened);
 
             strip.Items.Cast<ToolStripItem>().Single(i => i.Text == "Close").PerformClick();
             Assert.True(form.IsDisposed);
         }
-    }
+    
+        [Fact]
+        public void EditPriceSavesTheBranchsListAndRetailPrices()
+        {
+            using (new SavedProduct(1))
+            {
+                var form = Open(new frmEditPrice { SelectedID = 1, BranchAccountID = 2 });
+                Assert.Equal("Cordless Drill", Editor(form, "txtName").Text);
+                Assert.Equal(1303.48m, ((DevExpress.XtraEditors.TextEdit)Editor(form, "txtListPrice")).EditValue);
+                Type(form, "txtListPrice", "1250.5");
+                Type(form, "txtRetailPrice", "1200");
+                Click(form, "btnUpdate");
+                var jhb = Branch(1, 2);
+                Assert.Equal(new object[] { 1250.5m, 1200m, 5 }, new object[] { jhb.ListPrice, jhb.RetailPrice, jhb.Stock });
+                Assert.Equal(1303.48m, Branch(1, 1).ListPrice);
+            }
+        }
+
+        [Fact]
+        public void EditProductSavesNameDescriptionBrandAndCategory()
+        {
+            using (new SavedProduct(1))
+            {
+                var form = Open(new frmEditProduct { SelectedID = 1, BranchAccountID = 1, BrandList = Brands.GetBrandsList(), CatList = Categories.GetCategoryList() });
+                Assert.Equal("ACME", Editor(form, "cmbBrand").Text);
+                Assert.Equal("POWER TOOLS", Editor(form, "cmbCategory").Text);
+                Type(form, "txtName", "Hammer Drill");
+                Type(form, "meDescription", "A hammer drill.");
+                Type(form, "cmbBrand", "BOLT");
+                Type(form, "cmbCategory", "HAND TOOLS");
+                Click(form, "btnUpdate");
+                var drill = Product(1);
+                Assert.Equal(new object[] { "Hammer Drill", "A hammer drill.", 2, "BOLT", "2" }, new object[] { drill.Name, drill.Description, drill.BrandId, drill.Facet2, drill.Facet1 });
+                Assert.Equal(12, Branch(1, 1).Stock);
+            }
+        }
+
+        [Fact]
+        public void EditRemoveSetsTheActiveStatusAndKeepsTheBranchPriceAndStock()
+        {
+            using (new SavedProduct(1))
+            {
+                var form = Open(new frmEditRemove { SelectedID = 1, BranchAccountID = 1 });
+                Assert.Equal("YES", Editor(form, "cmbActive").Text);
+                Type(form, "cmbActive", "NO");
+                form.btnUploadImage.PerformClick();
+                var drill = Product(1);
+                Assert.Equal((0, "NO"), (drill.Status, drill.Facet4));
+                var cpt = Branch(1, 1);
+                Assert.Equal((1303.48m, 1303.48m, 12), (cpt.ListPrice, cpt.RetailPrice, cpt.Stock));
+            }
+
+            // A branch without a record for the product starts from the stock item's prices and stock.
+            var hammer = Open(new frmEditRemove { SelectedID = 2, BranchAccountID = 2 });
+            var jhb = (AccountBranchProductInformation)((BindingSource)Field(hammer, "bsAccountBranchProductInformation")).Current;
+            Assert.Equal((2, 2, 230m, 200m, 5), (jhb.AccountBranchId, jhb.ProductId, jhb.ListPrice, jhb.RetailPrice, jhb.Stock));
+            hammer.Close();
+        }
+
+        [Fact]
+        public void EditSpecsSendsSpecificationsAndAccessoriesAsHtmlAndStoresThemLocally()
+        {
+            using (new SavedProduct(1))
+            {
+                var form = Open(new frmEditSpecs { SelectedID = 1, BranchAccountID = 1 });
+                Assert.Equal("18V, 2 x 2Ah", Editor(form, "meSpecs").Text);
+                Type(form, "meSpecs", "18V & 2Ah\r\n\r\nTwo batteries");
+                Type(form, "meAccessories", "Charger");
+                form.btnUploadImage.PerformClick();
+                var drill = Product(1);
+                Assert.Equal("<p>\n18V &amp; 2Ah\n</p>\n<p>\nTwo batteries\n</p>\n", drill.Specifications.Replace("\r", ""));
+                Assert.Equal("<p>\nCharger\n</p>\n", drill.Accessories.Replace("\r", ""));
+                Assert.Equal(drill.Specifications.Replace("\r", ""), MelvinixInventory.GetSpecifications("SKU-1001").Replace("\r", ""));
+            }
+        }
+
+        [Fact]
+        public void WebImageEditStoresTheChosenFileAndUploadsThePicture()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "webedit-" + Guid.NewGuid() + ".png");
+            Color color = Color.FromArgb(255, Environment.TickCount & 255, 128, 64);
+            using (var picture = new Bitmap(40, 30))
+            {
+                using (Graphics g = Graphics.FromImage(picture))
+                {
+                    g.Clear(color);
+                }
+                picture.Save(file, ImageFormat.Png);
+            }
+            using (new SavedProduct(1))
+            {
+                var form = Open(new frmWebImageEdit { SelectedID = 1, BranchAccountID = 1 });
+                ChooseFile(file);
+                Click(form, "btnGetNewImage");
+                Assert.Equal(File.ReadAllBytes(file), MelvinixInventory.GetInventoryItem("SKU-1001").Picture.ToArray());
+                form.btnUploadImage.PerformClick();
+
+                Products.GetSingleProductData(1, out ProductImage[] images, out B2BProductDataForCreation drill);
+                Assert.Equal("/p/new/SKU-1001_1.jpg", drill.ImageUrl);
+                Assert.Equal("/p/new/SKU-1001_1.jpg", drill.ThumbnailImageUrl);
+                Assert.Equal(new[] { "/p/new/SKU-1001_1.jpg", "/p/new/SKU-1001_1.jpg" }, images.Select(i => i.ImageUrl));
+                Assert.True(images[1].IsThumbnail);
+
+                var settings = (SettingsBase)typeof(LinqSqlMelvinixDataContext).Assembly.GetType("melvinix.Properties.Settings").GetProperty("Default").GetValue(null);
+                var ftp = new WebClient { Credentials = new NetworkCredential((string)settings["FtpUser"], (string)settings["FtpPassword"]) };
+                byte[] uploaded = ftp.DownloadData("ftp://" + settings["FtpHost"] + ":" + settings["FtpPort"] + "/" + settings["FtpFolder"] + "/SKU-1001_1.jpg");
+                using (var picture = new Bitmap(new MemoryStream(uploaded)))
+                {
+                    Assert.Equal(new Size(40, 30), picture.Size);
+                    Assert.Equal(color.ToArgb(), picture.GetPixel(20, 15).ToArgb());
+                }
+            }
+            File.Delete(file);
+        }
+
+        [Fact]
+        public void BranchInfoLoadsTheBranchAndSavesTheEditsAfterYes()
+        {
+            BravoTix.Classes.Branches.GetBranchInfo(2, out AccountBranches before);
+            try
+            {
+                var form = Open(new frmBranchInfo { BranchID = 2 });
+                Assert.Equal("JHB", Editor(form, "textEdit2").Text);
+                Type(form, "textEdit10", "011 555 0999");
+                Type(form, "textEdit15", "Bank: Demo Bank, Account 2999");
+                Answer(DialogResult.No);
+                Click(form, "btnUpdate");
+                BravoTix.Classes.Branches.GetBranchInfo(2, out AccountBranches after);
+                Assert.Equal("011 555 0202", after.Phonenumber);
+
+                Answer(DialogResult.Yes);
+                Click(form, "btnUpdate");
+                BravoTix.Classes.Branches.GetBranchInfo(2, out after);
+                Assert.Equal(("011 555 0999", "Bank: Demo Bank, Account 2999", "JHB"), (after.Phonenumber, after.EFTDetails, after.BranchCode));
+                form.Close();
+            }
+            finally
+            {
+                BravoTix.Classes.Branches.UpdateBranchInfo(before, out _, out _);
+            }
+        }
+
+        [Fact]
+        public void UpdateSelectedBranchProductSetsVisibilityPriceStockAndBranches()
+        {
+            using (new SavedProduct(1))
+            {
+                Func<string, UpdateBranchProduct.UpdateWhat, bool> update = (code, what) => UpdateBranchProduct.UpdateSelectedBranchProduct(1, code, 1, "SKU-1001", what);
+                Assert.True(update("CPT", UpdateBranchProduct.UpdateWhat.ItemVisible));
+                Assert.Equal((0, "NO"), (Product(1).Status, Product(1).Facet4));
+
+                // The web price 1150 holds 15% VAT: the branch's prices are 1000 net.
+                Assert.True(update("CPT", UpdateBranchProduct.UpdateWhat.Price));
+                Assert.Equal((1000m, 1000m), (Branch(1, 1).ListPrice, Branch(1, 1).RetailPrice));
+                Assert.True(update("CPT", UpdateBranchProduct.UpdateWhat.Stock));
+                Assert.Equal(14, Branch(1, 1).Stock);
+                Assert.Equal(5, Branch(1, 2).Stock);
+
+                Assert.True(update("JHB", UpdateBranchProduct.UpdateWhat.BranchVisible));
+                Assert.Equal("CPT", Product(1).Facet5);
+                Assert.True(update("JHB", UpdateBranchProduct.UpdateWhat.BranchVisible));
+                Assert.Equal("CPT|JHB", Product(1).Facet5);
+
+                // An item whose tax type has no rate is not updated.
+                new LinqSqlMelvinixDataContext().ExecuteCommand("UPDATE Inventory SET TaxType = {0}", "NONE");
+                Assert.False(update("CPT", UpdateBranchProduct.UpdateWhat.ItemVisible));
+                Assert.Equal(0, Product(1).Status);
+            }
+        }
+}
 }
