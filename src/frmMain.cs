@@ -31,9 +31,11 @@ namespace BravoTix
             cboBranch.DisplayMember = "name";
             cboBranch.ValueMember = "value";
             cboBranch.SetBounds(60, 6, 220, 24);
+            SimpleButton btnWebEdit = new SimpleButton { Text = "Web Shop Editor", Bounds = new Rectangle(300, 5, 130, 26) };
+            btnWebEdit.Click += (s, e) => new frmWebEdit { SelectedBranchID = BranchID }.Show();
             SimpleButton btnBranchInfo = new SimpleButton { Text = "Branch Information", Bounds = new Rectangle(440, 5, 130, 26) };
             btnBranchInfo.Click += (s, e) => new frmBranchInfo { BranchID = BranchID }.ShowDialog();
-            pnlTop.Controls.AddRange(new Control[] { lblBranch, cboBranch, btnBranchInfo });
+            pnlTop.Controls.AddRange(new Control[] { lblBranch, cboBranch, btnWebEdit, btnBranchInfo });
 
             XtraTabControl tabs = new XtraTabControl { Dock = DockStyle.Fill };
             foreach (Control screen in new Control[] { ctrlOrders, ctrlClients })
