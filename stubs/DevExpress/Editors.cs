@@ -40,6 +40,17 @@ namespace DevExpress.XtraEditors
             }
             return true;
         }
+
+        /// <summary>
+        /// A form shown modally is closed before it is disposed, as on Windows; Mono would leave
+        /// the other windows disabled.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && Modal && Visible)
+                Close();
+            base.Dispose(disposing);
+        }
     }
 
     public class XtraUserControl : UserControl

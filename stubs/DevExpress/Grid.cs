@@ -378,7 +378,9 @@ namespace DevExpress.XtraGrid.Views.Grid
                 return combo.Items.FirstOrDefault(i => Equals(i.Value, value))?.Description ?? "";
             }
             string format = column.DisplayFormat.FormatString;
-            return value is IFormattable f && !string.IsNullOrEmpty(format) ? f.ToString(format, null) : Convert.ToString(value);
+            if (string.IsNullOrEmpty(format))
+                return Convert.ToString(value);
+            return format.Contains("{0") ? string.Format(format, value) : value is IFormattable f ? f.ToString(format, null) : Convert.ToString(value);
         }
 
         private object GetValue(object row, GridColumn column)
