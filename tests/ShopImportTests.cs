@@ -63,6 +63,29 @@ namespace melvinix.Tests
         }
 
         [Fact]
+        public void OrderItemsTakeTheShopsProductAndUpdateOrderReachesTheShop()
+        {
+            var item = WebOrders.GetOrderItemList(new[] { new WebOrders.OrderItem { Id = 7, OrderId = 5004, ProductId = 2, Quantity = 3, UnitPrice = 249 } }).Single();
+            Assert.Equal(new object[] { 7, 5004, 2, "SKU-1002", "A 16 ounce claw hammer with a fibreglass handle.", 3m, 249m },
+                new object[] { item.Id, item.OrderId, item.ProductId, item.SKU, item.Description, item.Quantity, item.UnitPrice });
+
+            Func<B2COrderStructure> read = () =>
+            {
+                WebOrders.GetBranchOrders(2, DateTime.Now.AddMonths(-1), false, out B2COrderStructure[] orders);
+                return orders.Single(o => o.Id == 5004);
+            };
+            B2COrderStructure before = read();
+            Func<int, string, OrderInfoStructure> sent = (status, deliverTo) => new OrderInfoStructure
+            {
+                OrderStruct = new Order { Id = 5004, OrderStatus = status, IsPayed = before.IsPayed, PaymentMethod = before.PaymentMethod, DeliverTo = deliverTo, DelSpecs = before.DelSpecs, SpecialInstructions = before.SpecialInstructions }
+            };
+            WebOrders.UpdateOrder(sent(3, "Front desk"), new WORCOrderItemOrderItemMessageRecord[0]);
+            B2COrderStructure after = read();
+            WebOrders.UpdateOrder(sent(Convert.ToInt32(before.OrderStatus), before.DeliverTo), new WORCOrderItemOrderItemMessageRecord[0]);
+            Assert.Equal(new[] { "3", "Front desk" }, new[] { after.OrderStatus, after.DeliverTo });
+        }
+
+        [Fact]
         public void PaymentsAreImportedOnce()
         {
             for (int run = 0; run < 2; run++)
