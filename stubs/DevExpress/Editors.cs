@@ -97,9 +97,8 @@ namespace DevExpress.XtraEditors
             set
             {
                 this.value = value;
-                string format = Properties.ShownFormat;
                 showing = true;
-                Text = value is IFormattable f && format != null ? f.ToString(format, null) : Convert.ToString(value);
+                Text = FormatInfo.Format(Properties.ShownFormat, value);
                 showing = false;
             }
         }

@@ -377,10 +377,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 return combo.Items.FirstOrDefault(i => Equals(i.Value, value))?.Description ?? "";
             }
-            string format = column.DisplayFormat.FormatString;
-            if (string.IsNullOrEmpty(format))
-                return Convert.ToString(value);
-            return format.Contains("{0") ? string.Format(format, value) : value is IFormattable f ? f.ToString(format, null) : Convert.ToString(value);
+            return FormatInfo.Format(column.DisplayFormat.FormatString, value);
         }
 
         private object GetValue(object row, GridColumn column)

@@ -11,6 +11,7 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
+using DevExpress.Utils;
 
 namespace DevExpress.XtraReports.UI
 {
@@ -30,7 +31,7 @@ namespace DevExpress.XtraReports.UI
             }
             object item = row != null && DataSource == detailSource ? row : DataSource is BindingSource source ? source.Current : DataSource;
             object value = item == null ? null : TypeDescriptor.GetProperties(item)[DataMember]?.GetValue(item);
-            return string.Format(FormatString ?? "{0}", value);
+            return FormatInfo.Format(FormatString, value);
         }
     }
 

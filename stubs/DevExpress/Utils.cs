@@ -1,5 +1,6 @@
 // Stand-in for the DevExpress WinForms suite: appearance settings, image collections and shared
 // enumerations. Style settings only keep their values.
+using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -16,6 +17,14 @@ namespace DevExpress.Utils
     {
         public string FormatString { get; set; }
         public FormatType FormatType { get; set; }
+
+        /// <summary>The value shown with a format given as "{0:N2}" or as "N2"; none shows it plainly.</summary>
+        internal static string Format(string format, object value)
+        {
+            if (string.IsNullOrEmpty(format))
+                return Convert.ToString(value);
+            return format.Contains("{0") ? string.Format(format, value) : value is IFormattable f ? f.ToString(format, null) : Convert.ToString(value);
+        }
     }
 
     public class AppearanceOptions
