@@ -154,6 +154,9 @@ namespace melvinix.Tests
         /// <summary>Picks the file in the next file dialog, as typing its name and pressing Open does.</summary>
         static void ChooseFile(string path)
         {
+            // Mono's file dialog opens on the folder it last used, else on the desktop folder, and
+            // stops on a message box where that is missing.
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory));
             WhenOpen(f => f.GetType().Name == "DialogForm", f =>
             {
                 f.Controls.OfType<ComboBox>().First(c => c.DropDownStyle != ComboBoxStyle.DropDownList).Text = path;
