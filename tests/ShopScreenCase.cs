@@ -3,6 +3,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using BravoTix;
+using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
 
@@ -38,6 +39,7 @@ namespace melvinix.Tests
         public void Dispose()
         {
             Online = true;
+            XtraMessageBox.Answer = null;
             form.Dispose();
         }
 
@@ -54,11 +56,6 @@ namespace melvinix.Tests
             form.Show();
             Application.DoEvents();
             return control;
-        }
-
-        protected static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
         }
 
         /// <summary>A left click on the first cell of the row, as the grid gets it.</summary>

@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Reflection;
 using System.Web.Services.Protocols;
 using BravoTix;
 using BravoTix.Classes;
@@ -14,6 +15,12 @@ namespace melvinix.Tests
         {
             EcomPubClass._Username = "demo";
             EcomPubClass._Password = "demo";
+        }
+
+        /// <summary>A field of a screen, public or private.</summary>
+        protected static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
         }
     }
 

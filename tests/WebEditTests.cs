@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using System.Configuration;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
@@ -14,6 +13,7 @@ using BravoTix.Classes;
 using BravoTix.WebData;
 using BravoTix.WebReferenceProductUpdates;
 using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
 using MelvinixAccount.Classes.TaxTypes;
 using Xunit;
 
@@ -83,11 +83,6 @@ namespace melvinix.Tests
             return data;
         }
 
-        static object Field(object owner, string name)
-        {
-            return owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(owner);
-        }
-
         static Control Editor(Form form, string name)
         {
             return form.Controls.Find(name, true).Single();
@@ -146,11 +141,6 @@ namespace melvinix.Tests
             timer.Start();
         }
 
-        static void Answer(DialogResult answer)
-        {
-            WhenOpen(f => f.GetType().Name == "MessageBoxForm", f => f.DialogResult = answer);
-        }
-
         /// <summary>Picks the file in the next file dialog, as typing its name and pressing Open does.</summary>
         static void ChooseFile(string path)
         {
@@ -172,21 +162,21 @@ namespace melvinix.Tests
             Assert.Empty(Application.OpenForms.OfType<frmWait>());
             // Mono's WebBrowser keeps no Url, so the address the form sent it to is read; Home and
             // Refresh navigate to that Url again, which only a browser that keeps it can.
-            Assert.Equal(new Uri("http://127.0.0.1:8088/"), Field(form, "WebUrL"));
-            ToolStrip strip = ((TabControl)Field(form, "ribbon")).TabPages[0].Controls.OfType<ToolStrip>().Single();
+            Assert.Equal(new Uri("http://127.0.0.1:8088/"), Field<Uri>(form, "WebUrL"));
+            ToolStrip strip = Field<TabControl>(form, "ribbon").TabPages[0].Controls.OfType<ToolStrip>().Single();
             Assert.Equal(new[] { "Navigation", "Back", "Forward", "Refresh", "Home", "Admin Panel", "Close" }, strip.Items.Cast<ToolStripItem>().Select(i => i.Text).Where(t => t != "").ToArray());
             strip.Items.Cast<ToolStripItem>().Single(i => i.Text == "Admin Panel").PerformClick();
-            Assert.Equal(new Uri("http://127.0.0.1:8088/admin/"), Field(form, "WebUrL"));
+            Assert.Equal(new Uri("http://127.0.0.1:8088/admin/"), Field<Uri>(form, "WebUrL"));
 
             // A right click on the link <web url>p/2/ keeps 2 as the chosen product and opens the radial menu.
             form.GetType().GetField("selectedID", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, "2");
-            var menu = (DevExpress.XtraBars.Ribbon.RadialMenu)Field(form, "radialMenu1");
+            var menu = Field<DevExpress.XtraBars.Ribbon.RadialMenu>(form, "radialMenu1");
             var opened = new System.Collections.Generic.List<string>();
             foreach (BarItemLink link in menu.ItemLinks)
             {
                 WhenOpen(f => f.Modal, f =>
                 {
-                    opened.Add(f.GetType().Name + " " + Field(f, "SelectedID") + " " + Field(f, "BranchAccountID")
+                    opened.Add(f.GetType().Name + " " + Field<int>(f, "SelectedID") + " " + Field<int>(f, "BranchAccountID")
                         + (f is frmEditProduct p ? " " + p.BrandList.Count + " brands " + p.CatList.Count + " categories" : ""));
                     f.Close();
                 });
@@ -255,7 +245,7 @@ namespace melvinix.Tests
 
             // A branch without a record for the product starts from the stock item's prices and stock.
             var hammer = Open(new frmEditRemove { SelectedID = 2, BranchAccountID = 2 });
-            var jhb = (AccountBranchProductInformation)((BindingSource)Field(hammer, "bsAccountBranchProductInformation")).Current;
+            var jhb = (AccountBranchProductInformation)Field<BindingSource>(hammer, "bsAccountBranchProductInformation").Current;
             Assert.Equal((2, 2, 230m, 200m, 5), (jhb.AccountBranchId, jhb.ProductId, jhb.ListPrice, jhb.RetailPrice, jhb.Stock));
             hammer.Close();
         }
@@ -304,7 +294,7 @@ namespace melvinix.Tests
                 Assert.Equal(new[] { "/p/new/SKU-1001_1.jpg", "/p/new/SKU-1001_1.jpg" }, images.Select(i => i.ImageUrl));
                 Assert.True(images[1].IsThumbnail);
 
-                var settings = (SettingsBase)typeof(LinqSqlMelvinixDataContext).Assembly.GetType("melvinix.Properties.Settings").GetProperty("Default").GetValue(null);
+                var settings = DatabaseFixture.Settings;
                 var ftp = new WebClient { Credentials = new NetworkCredential((string)settings["FtpUser"], (string)settings["FtpPassword"]) };
                 byte[] uploaded = ftp.DownloadData("ftp://" + settings["FtpHost"] + ":" + settings["FtpPort"] + "/" + settings["FtpFolder"] + "/SKU-1001_1.jpg");
                 using (var picture = new Bitmap(new MemoryStream(uploaded)))
@@ -326,12 +316,12 @@ namespace melvinix.Tests
                 Assert.Equal("JHB", Editor(form, "textEdit2").Text);
                 Type(form, "textEdit10", "011 555 0999");
                 Type(form, "textEdit15", "Bank: Demo Bank, Account 2999");
-                Answer(DialogResult.No);
+                XtraMessageBox.Answer = text => DialogResult.No;
                 Click(form, "btnUpdate");
                 BravoTix.Classes.Branches.GetBranchInfo(2, out AccountBranches after);
                 Assert.Equal("011 555 0202", after.Phonenumber);
 
-                Answer(DialogResult.Yes);
+                XtraMessageBox.Answer = text => DialogResult.Yes;
                 Click(form, "btnUpdate");
                 BravoTix.Classes.Branches.GetBranchInfo(2, out after);
                 Assert.Equal(("011 555 0999", "Bank: Demo Bank, Account 2999", "JHB"), (after.Phonenumber, after.EFTDetails, after.BranchCode));
@@ -339,6 +329,7 @@ namespace melvinix.Tests
             }
             finally
             {
+                XtraMessageBox.Answer = null;
                 BravoTix.Classes.Branches.UpdateBranchInfo(before, out _, out _);
             }
         }
