@@ -39,8 +39,15 @@ namespace BravoTix
         {
             this.Validate();
             bsProductData.EndEdit();
-            Product.Data.BrandId = BrandList.Find(b => b.name == Product.Data.Facet2).value;
-            Product.Data.Facet1 = CatList.Find(c => c.name == cmbCategory.Text).value.ToString();
+            Brands.Brand brand = BrandList.Find(b => b.name == Product.Data.Facet2);
+            Categories.Category category = CatList.Find(c => c.name == cmbCategory.Text);
+            if (brand == null || category == null)
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show("Please choose a brand and a category from the lists.", "Update", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
+                return;
+            }
+            Product.Data.BrandId = brand.value;
+            Product.Data.Facet1 = category.value.ToString();
             Product.Save();
             this.Close();
         }

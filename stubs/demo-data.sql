@@ -10,6 +10,8 @@ INSERT INTO Inventory (PartNumber, InventoryCategory, InventoryType, InventoryGr
 INSERT INTO Customer (CustomerNumber, CustomerName, CustomertFirstName, Initial, Title, EmailAddress, TelCellNumber, Address1, Address2, Address3, Address4, AddressCode, Currency, AccountType, BranchCode, IsActive, Account, Vatable) VALUES
     ('C00001', 'Naidoo', 'Priya', 'P', 'Ms', 'priya.naidoo@example.com', '082 555 0101', '12 Oak Street', 'Rondebosch', 'Cape Town', 'Western Cape', '7700', 'R', 'Current', 'NA', 1, 1, 1),
     ('C00002', 'Botha', 'Johan', 'J', 'Mr', 'johan.botha@example.com', '083 555 0202', '4 Kloof Road', 'Gardens', 'Cape Town', 'Western Cape', '8001', 'R', 'Current', 'NA', 1, 1, 1);
+-- The customer-number counter stands at the last demo customer, so new accounts follow C00002.
+UPDATE NumberCounter SET Field1 = 2 WHERE ID = 1;
 
 INSERT INTO ECOMConfig (ID, Username, Password, WebURL, AdminWebURL) VALUES
     (1, 'demo', 'demo', 'http://127.0.0.1:8088/', 'http://127.0.0.1:8088/admin/');

@@ -46,7 +46,8 @@ namespace melvinix.Tests
             }
         }
 
-        private static string Root()
+        /// <summary>The checkout's folder, which holds db/ and stubs/.</summary>
+        internal static string Root()
         {
             var dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
             while (!File.Exists(Path.Combine(dir.FullName, "db", "schema.sql")))

@@ -29,6 +29,12 @@ namespace melvinix.Tests
             PubClass.PUserName = "ADMIN";
             Execute("DELETE FROM Users; INSERT INTO Users (UserName, DefaultWarehouse, A4Printer, LabelPrinter) VALUES ('ADMIN', 'WH1', 'A4', 'LABEL')");
             Execute("DELETE FROM Customer; DELETE FROM CustTransaction; DELETE FROM CustPayment; DELETE FROM Invoice; DELETE FROM InvoiceLine; DELETE FROM NumberPool");
+            // The counters as a new database has them, then the demo customers as start.sh loads them.
+            Execute("DELETE FROM NumberCounter; INSERT INTO NumberCounter (ID) VALUES (1)");
+            foreach (string statement in File.ReadAllText(Path.Combine(DatabaseFixture.Root(), "stubs", "demo-data.sql")).Split(';').Where(s => s.Contains("INTO Customer ") || s.Contains("NumberCounter")))
+            {
+                Execute(statement);
+            }
             if (Directory.Exists(spool))
             {
                 Directory.Delete(spool, true);
@@ -160,7 +166,9 @@ namespace melvinix.Tests
             Assert.Equal(new[] { 0 }, Query<int>("SELECT (SELECT COUNT(*) FROM Invoice) + (SELECT COUNT(*) FROM CustTransaction) + (SELECT COUNT(*) FROM CustPayment)"));
 
             Invoice(1, "btnSave");
-            Assert.Equal(new[] { "0 598" }, Query<string>("SELECT CONCAT(Card, ' ', EFT) FROM CustPayment"));
+            // The order's client has no account yet: a new one follows the demo customers.
+            Assert.Equal(new[] { "C00003 0 598" }, Query<string>("SELECT CONCAT(CustomerNumber, ' ', Card, ' ', EFT) FROM CustPayment"));
+            Assert.Equal(new[] { "I00001 C00003" }, Query<string>("SELECT CONCAT(InvoiceNumber, ' ', CustomerNumber) FROM Invoice"));
         }
 
         [Fact]

@@ -207,6 +207,11 @@ namespace melvinix.Tests
                 Assert.Equal(new object[] { 1250.5m, 1200m, 5 }, new object[] { jhb.ListPrice, jhb.RetailPrice, jhb.Stock });
                 Assert.Equal(1303.48m, Branch(1, 1).ListPrice);
             }
+
+            // A branch without a record for the product gets a new one with the stock item's stock.
+            var hammer = Open(new frmEditPrice { SelectedID = 2, BranchAccountID = 2 });
+            Assert.Equal(5, ((AccountBranchProductInformation)Field<BindingSource>(hammer, "bsAccountBranchProductInformation").Current).Stock);
+            hammer.Close();
         }
 
         [Fact]
@@ -218,6 +223,16 @@ namespace melvinix.Tests
                 Assert.Equal("ACME", Editor(form, "cmbBrand").Text);
                 Assert.Equal("POWER TOOLS", Editor(form, "cmbCategory").Text);
                 Type(form, "txtName", "Hammer Drill");
+
+                // Without a brand from the list the user is told, nothing is saved and the dialog stays open.
+                string told = null;
+                XtraMessageBox.Answer = text => { told = text; return DialogResult.OK; };
+                Type(form, "cmbBrand", "");
+                Click(form, "btnUpdate");
+                XtraMessageBox.Answer = null;
+                Assert.Equal("Please choose a brand and a category from the lists.", told);
+                Assert.Equal(("Cordless Drill", false), (Product(1).Name, form.IsDisposed));
+
                 Type(form, "meDescription", "A hammer drill.");
                 Type(form, "cmbBrand", "BOLT");
                 Type(form, "cmbCategory", "HAND TOOLS");
@@ -280,23 +295,23 @@ namespace melvinix.Tests
                 }
                 picture.Save(file, ImageFormat.Png);
             }
-            using (new SavedProduct(1))
+            using (new SavedProduct(2))
             {
-                var form = Open(new frmWebImageEdit { SelectedID = 1, BranchAccountID = 1 });
+                var form = Open(new frmWebImageEdit { SelectedID = 2, BranchAccountID = 1 });
                 ChooseFile(file);
                 Click(form, "btnGetNewImage");
-                Assert.Equal(File.ReadAllBytes(file), MelvinixInventory.GetInventoryItem("SKU-1001").Picture.ToArray());
+                Assert.Equal(File.ReadAllBytes(file), MelvinixInventory.GetInventoryItem("SKU-1002").Picture.ToArray());
                 form.btnUploadImage.PerformClick();
 
-                Products.GetSingleProductData(1, out ProductImage[] images, out B2BProductDataForCreation drill);
-                Assert.Equal("/p/new/SKU-1001_1.jpg", drill.ImageUrl);
-                Assert.Equal("/p/new/SKU-1001_1.jpg", drill.ThumbnailImageUrl);
-                Assert.Equal(new[] { "/p/new/SKU-1001_1.jpg", "/p/new/SKU-1001_1.jpg" }, images.Select(i => i.ImageUrl));
+                Products.GetSingleProductData(2, out ProductImage[] images, out B2BProductDataForCreation hammer);
+                Assert.Equal("/p/new/SKU-1002_1.jpg", hammer.ImageUrl);
+                Assert.Equal("/p/new/SKU-1002_1.jpg", hammer.ThumbnailImageUrl);
+                Assert.Equal(new[] { "/p/new/SKU-1002_1.jpg", "/p/new/SKU-1002_1.jpg" }, images.Select(i => i.ImageUrl));
                 Assert.True(images[1].IsThumbnail);
 
                 var settings = DatabaseFixture.Settings;
                 var ftp = new WebClient { Credentials = new NetworkCredential((string)settings["FtpUser"], (string)settings["FtpPassword"]) };
-                byte[] uploaded = ftp.DownloadData("ftp://" + settings["FtpHost"] + ":" + settings["FtpPort"] + "/" + settings["FtpFolder"] + "/SKU-1001_1.jpg");
+                byte[] uploaded = ftp.DownloadData("ftp://" + settings["FtpHost"] + ":" + settings["FtpPort"] + "/" + settings["FtpFolder"] + "/SKU-1002_1.jpg");
                 using (var picture = new Bitmap(new MemoryStream(uploaded)))
                 {
                     Assert.Equal(new Size(40, 30), picture.Size);

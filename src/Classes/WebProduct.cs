@@ -6,7 +6,7 @@ namespace BravoTix.Classes
 {
     /// <summary>
     /// A shop product with its images and its record for one branch (a new one where the branch
-    /// has none), as frmEditPrice and frmEditProduct load and save it.
+    /// has none, with the stock item's quantity), as frmEditPrice and frmEditProduct load and save it.
     /// </summary>
     public class WebProduct
     {
@@ -20,7 +20,7 @@ namespace BravoTix.Classes
             Branch = Products.GetAccountProductInfo(ProductID, out string Error)
                 .Select(r => r.ssENAccountBranchProductInformation)
                 .LastOrDefault(b => b.AccountBranchId == BranchAccountID)
-                ?? new AccountBranchProductInformation { AccountBranchId = BranchAccountID, ProductId = ProductID };
+                ?? new AccountBranchProductInformation { AccountBranchId = BranchAccountID, ProductId = ProductID, Stock = (int)MelvinixInventory.GetInventoryItem(Data.SKU.ToUpper()).OnHandQty.Value };
         }
 
         /// <summary>

@@ -18,7 +18,6 @@ namespace melvinix.Properties
         }
 
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
-        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
         [global::System.Configuration.DefaultSettingValueAttribute("Server=127.0.0.1;Port=3306;Database=melvinix;User ID=melvinix;Password=melvinix")]
         public string NewDataSQLConnectionString
         {

@@ -298,12 +298,10 @@ namespace DevExpress.XtraEditors
         protected override void OnLayout(LayoutEventArgs e)
         {
             base.OnLayout(e);
-            int x = 0;
-            foreach (Control button in Controls)
+            // The items share the group's width, as the editor lays them out.
+            for (int i = 0; i < Controls.Count; i++)
             {
-                int width = button.PreferredSize.Width + 8;
-                button.SetBounds(x, 0, width, ClientSize.Height);
-                x += width;
+                Controls[i].SetBounds(i * ClientSize.Width / Controls.Count, 0, ClientSize.Width / Controls.Count, ClientSize.Height);
             }
         }
 
