@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Windows.Forms;
 using BravoTix.Classes;
+using DevExpress.XtraEditors;
 
 namespace BravoTix
 {
@@ -43,7 +45,7 @@ namespace BravoTix
             Categories.Category category = CatList.Find(c => c.name == cmbCategory.Text);
             if (brand == null || category == null)
             {
-                DevExpress.XtraEditors.XtraMessageBox.Show("Please choose a brand and a category from the lists.", "Update", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
+                XtraMessageBox.Show("Please choose a brand and a category from the lists.", "Update", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
             Product.Data.BrandId = brand.value;

@@ -20,7 +20,7 @@ namespace BravoTix.Classes
             Branch = Products.GetAccountProductInfo(ProductID, out string Error)
                 .Select(r => r.ssENAccountBranchProductInformation)
                 .LastOrDefault(b => b.AccountBranchId == BranchAccountID)
-                ?? new AccountBranchProductInformation { AccountBranchId = BranchAccountID, ProductId = ProductID, Stock = (int)MelvinixInventory.GetInventoryItem(Data.SKU.ToUpper()).OnHandQty.Value };
+                ?? new AccountBranchProductInformation { AccountBranchId = BranchAccountID, ProductId = ProductID, Stock = (int)MelvinixInventory.GetInventoryItem(Data.SKU).OnHandQty.Value };
         }
 
         /// <summary>
