@@ -233,8 +233,9 @@ namespace BravoTix
                             _Customer.GeoLocation = "";
                             _Customer.Hold = false;
                             _Customer.IdCoNo = "0";
-                            // The first letter of the first name becomes the initial.
-                            _Customer.Initial = CurrentClient.FirstName.Substring(0, 1); 
+                            // The first letter of the first name becomes the initial; no first
+                            // name gives none.
+                            _Customer.Initial = string.IsNullOrEmpty(CurrentClient.FirstName) ? "" : CurrentClient.FirstName.Substring(0, 1);
                             _Customer.InterestDate = DateTime.Now;
                             _Customer.IsActive = true;
                             _Customer.IsInternational = false;

@@ -99,8 +99,9 @@ namespace BravoTix
                         c.OrderAmount = Convert.ToDouble(o.OrderAmount);
                         c.SpecialInstructions = o.SpecialInstructions;
                         
+                        // The header is submitted together with its lines below, so an order whose
+                        // lines fail is not stored and the next import takes it again.
                         db.ECOMOrderHeaders.InsertOnSubmit(c);
-                        db.SubmitChanges();
 
                         foreach (OM_OrderItemStructure orderLine in o.OrderItemsList)
                         {
@@ -118,9 +119,9 @@ namespace BravoTix
                                 l.UnitPrice = Convert.ToDouble(orderLine.UnitPrice);
 
                                 db.ECOMOrderLines.InsertOnSubmit(l);
-                                db.SubmitChanges();
                             }
                         }
+                        db.SubmitChanges();
                     }
                 }
             }
@@ -222,12 +223,14 @@ namespace BravoTix
                     {
                         ECOMPaymentInfo c = new ECOMPaymentInfo();
                         c.CardHolderName = o.CardHolderName;
-                        c.CardNumber = o.CardNumber;
+                        // Only the card number's last four digits are stored, and never the
+                        // security code.
+                        c.CardNumber = o.CardNumber == null || o.CardNumber.Length <= 4 ? o.CardNumber : new string('X', o.CardNumber.Length - 4) + o.CardNumber.Substring(o.CardNumber.Length - 4);
                         c.CardType = o.CardType;
                         c.ExpiryDateMonth = o.ExpiryDateMonth;
                         c.ExpiryDateYear = o.ExpiryDateYear;
                         c.OrderID = o.OrderId;
-                        c.SecurityCode = o.SecurityCode;
+                        c.SecurityCode = null;
 
                         db.ECOMPaymentInfos.InsertOnSubmit(c);
                         db.SubmitChanges();
@@ -311,8 +314,9 @@ namespace BravoTix
                     myReport.ShowPreview();
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                XtraMessageBox.Show("The order could not be printed: " + ex.Message, "Print", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -346,8 +350,9 @@ namespace BravoTix
                 else
                     XtraMessageBox.Show("Default Printer is not online. Please check the printer to continue.", "Printer Offline", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                XtraMessageBox.Show("The dispatch label could not be printed: " + ex.Message, "Print", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 

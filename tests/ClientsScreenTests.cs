@@ -82,6 +82,11 @@ namespace melvinix.Tests
             Click(orders, 1);
             Assert.Equal("WEB-5003", Field<TextEdit>(clients, "textEdit1").Text);
             Assert.True(Field<SimpleButton>(clients, "btnViewInvoice").Enabled);
+
+            // Order 5002 of Ben Jacobs has no payment.
+            Field<ListBoxControl>(clients, "lstCustomers").SelectedIndex = 0;
+            Click(orders, 0);
+            Assert.Null(((ECOMPaymentInfo)Field<BindingSource>(clients, "bsPaymentInfo").Current).CardHolderName);
         }
     }
 }

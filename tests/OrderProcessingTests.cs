@@ -131,7 +131,10 @@ namespace melvinix.Tests
         {
             Execute("INSERT INTO Customer (CustomerNumber, TelCellNumber, EmailAddress) VALUES ('K1', '082 111 0001', 'anna.smith@mail.example')");
             Execute("INSERT INTO CustTransaction (CustomerNumber, TransDate, TransType, Reference, Amount) VALUES ('K1', {0}, 'Journal', 'J1', 100)", DateTime.Now);
-            Click(Grid, 0);
+            // Order 5003 is clicked, then the keyboard moves to order 5001, whose menu is shown.
+            Click(Grid, 2);
+            var rows = Grid.GridControl.Controls.OfType<DataGridView>().Single();
+            rows.CurrentCell = rows.Rows[0].Cells[0];
             string shown = null;
             WithDialog<MelvinixCore.frmInvoiceN>("bbtnCreateInvoice_ItemClick", dialog =>
             {
@@ -191,6 +194,7 @@ namespace melvinix.Tests
             Assert.Contains("Order WEB-5003", label);
 
             string button = null;
+            Click(Grid, 2);
             WithDialog<frmDispatchOrder>("bbtnReprintDispLabel_ItemClick", dialog =>
             {
                 button = Field<SimpleButton>(dialog, "btnDispatch").Text;

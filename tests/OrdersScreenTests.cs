@@ -81,6 +81,14 @@ namespace melvinix.Tests
             Assert.Equal(new object[] { "SKU-1001", "SKU-1003" }, Column(Field<GridView>(Orders, "gvLineItems"), "SKU"));
             Assert.Equal("A SMITH", Field<TextEdit>(Orders, "CardHolderNameTextEdit").Text);
             Assert.False(Field<SimpleButton>(Orders, "btnViewInvoice").Enabled);
+            // The card is shown by its last four digits only, without its security code, and can't be edited.
+            var card = new[] { "CardHolderNameTextEdit", "CardNumberTextEdit", "CardTypeTextEdit", "ExpiryDateMonthTextEdit", "ExpiryDateYearTextEdit", "SecurityCodeTextEdit" }.Select(n => Field<TextEdit>(Orders, n)).ToArray();
+            Assert.Equal(("XXXXXXXXXXXX1111", ""), (card[1].Text, card[5].Text));
+            Assert.All(card, editor => Assert.True(editor.ReadOnly));
+
+            // Order 5002 has no payment: its payment fields are empty.
+            Click(Grid, 1);
+            Assert.Equal("", card[0].Text);
 
             Click(Grid, 2);
             Assert.Equal("WEB-5003", Field<TextEdit>(Orders, "ECOMReferenceNumberTextEdit").Text);

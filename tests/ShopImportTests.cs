@@ -63,6 +63,20 @@ namespace melvinix.Tests
         }
 
         [Fact]
+        public void AnOrderWhoseLinesFailIsNotStoredAndComesInAgainLater()
+        {
+            WebOrders.GetBranchOrders(2, DateTime.Now.AddMonths(-1), false, out B2COrderStructure[] orders);
+            // The lines' product look-up is refused.
+            EcomPubClass._Password = "wrong";
+            Assert.ThrowsAny<Exception>(() => WebOrders.AddNewOrdersToMelvinix(orders, 2));
+            Assert.Empty(Orders());
+            EcomPubClass._Password = "demo";
+            WebOrders.AddNewOrdersToMelvinix(orders, 2);
+            Assert.Equal(new[] { 5004 }, Orders());
+            Assert.NotEmpty(Lines());
+        }
+
+        [Fact]
         public void OrderItemsTakeTheShopsProductAndUpdateOrderReachesTheShop()
         {
             var item = WebOrders.GetOrderItemList(new[] { new WebOrders.OrderItem { Id = 7, OrderId = 5004, ProductId = 2, Quantity = 3, UnitPrice = 249 } }).Single();
@@ -96,7 +110,8 @@ namespace melvinix.Tests
             Assert.Equal(new[] { 5001, 5003 }, Payments());
             using (var db = new LinqSqlMelvinixDataContext())
             {
-                Assert.Equal("A SMITH", db.ECOMPaymentInfos.Single(p => p.OrderID == 5001).CardHolderName);
+                var payment = db.ECOMPaymentInfos.Single(p => p.OrderID == 5001);
+                Assert.Equal(("A SMITH", "XXXXXXXXXXXX1111", null), (payment.CardHolderName, payment.CardNumber, payment.SecurityCode));
             }
         }
 
@@ -129,6 +144,15 @@ namespace melvinix.Tests
             Assert.Equal(new[] { 101, 102 }, Clients());
             Assert.Equal(new[] { 5001, 5002, 5003 }, Orders());
             Assert.Equal(new[] { 5001, 5003 }, Payments());
+
+            // A refused call is shown.
+            EcomPubClass._Password = "wrong";
+            Tick(monitor.timer1);
+            for (var end = DateTime.Now.AddSeconds(30); !monitor.timer1.Enabled && DateTime.Now < end;)
+            {
+                Application.DoEvents();
+            }
+            Assert.Contains("Invalid username or password.", Field<Label>(monitor, "lblMessage").Text);
         }
     }
 }

@@ -58,10 +58,11 @@ namespace melvinix.Tests
             return control;
         }
 
-        /// <summary>A left click on the first cell of the row, as the grid gets it.</summary>
+        /// <summary>A left click on the first cell of the row, as the grid gets it: the row takes the focus, then the click.</summary>
         protected static void Click(GridView view, int row)
         {
             var grid = view.GridControl.Controls.OfType<DataGridView>().Single();
+            grid.CurrentCell = grid.Rows[row].Cells[0];
             var click = new DataGridViewCellMouseEventArgs(0, row, 1, 1, new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0));
             Raise(grid, "OnCellMouseClick", click);
         }

@@ -762,6 +762,7 @@ namespace BravoTix.UserControls
             this.checkEdit1.Location = new System.Drawing.Point(188, 38);
             this.checkEdit1.Name = "checkEdit1";
             this.checkEdit1.Properties.Caption = "Paid";
+            this.checkEdit1.Properties.ReadOnly = true;
             this.checkEdit1.Size = new System.Drawing.Size(52, 19);
             this.checkEdit1.TabIndex = 20;
             // 

@@ -220,6 +220,10 @@ namespace BravoTix.UserControls
             {
                 bsPaymentInfo.DataSource = OrderPaymentInfo;
             }
+            else
+            {
+                bsPaymentInfo.DataSource = new ECOMPaymentInfo();
+            }
             // View is enabled only for invoiced orders.
             btnViewInvoice.Enabled = CurrentOrder.Invoiced;
         }

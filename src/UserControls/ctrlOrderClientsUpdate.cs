@@ -118,14 +118,14 @@ namespace BravoTix.UserControls
 
         /// <summary>
         /// This runs on the UI thread after every outcome, including a thrown exception, so the
-        /// strip is always reset and the timer restarted.
+        /// strip is always reset and the timer restarted; an exception's message is shown.
         /// </summary>
         private void bgwMonitor_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
             chkSync.Checked = false;
             pgpLoading.Visible = false;
             timer1.Enabled = true;
-            lblMessage.Text = "...";
+            lblMessage.Text = e.Error != null ? e.Error.Message : "...";
         }
 
     }

@@ -883,6 +883,7 @@ partial class ctrlOrders
             this.CardHolderNameTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsPaymentInfo, "CardHolderName", true));
             this.CardHolderNameTextEdit.Location = new System.Drawing.Point(119, 290);
             this.CardHolderNameTextEdit.Name = "CardHolderNameTextEdit";
+            this.CardHolderNameTextEdit.Properties.ReadOnly = true;
             this.CardHolderNameTextEdit.Size = new System.Drawing.Size(161, 22);
             this.CardHolderNameTextEdit.StyleController = this.dlcMain;
             this.CardHolderNameTextEdit.TabIndex = 4;
@@ -896,6 +897,7 @@ partial class ctrlOrders
             this.CardNumberTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsPaymentInfo, "CardNumber", true));
             this.CardNumberTextEdit.Location = new System.Drawing.Point(119, 410);
             this.CardNumberTextEdit.Name = "CardNumberTextEdit";
+            this.CardNumberTextEdit.Properties.ReadOnly = true;
             this.CardNumberTextEdit.Size = new System.Drawing.Size(161, 22);
             this.CardNumberTextEdit.StyleController = this.dlcMain;
             this.CardNumberTextEdit.TabIndex = 5;
@@ -905,6 +907,7 @@ partial class ctrlOrders
             this.CardTypeTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsPaymentInfo, "CardType", true));
             this.CardTypeTextEdit.Location = new System.Drawing.Point(119, 386);
             this.CardTypeTextEdit.Name = "CardTypeTextEdit";
+            this.CardTypeTextEdit.Properties.ReadOnly = true;
             this.CardTypeTextEdit.Size = new System.Drawing.Size(161, 22);
             this.CardTypeTextEdit.StyleController = this.dlcMain;
             this.CardTypeTextEdit.TabIndex = 6;
@@ -914,6 +917,7 @@ partial class ctrlOrders
             this.ExpiryDateMonthTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsPaymentInfo, "ExpiryDateMonth", true));
             this.ExpiryDateMonthTextEdit.Location = new System.Drawing.Point(119, 362);
             this.ExpiryDateMonthTextEdit.Name = "ExpiryDateMonthTextEdit";
+            this.ExpiryDateMonthTextEdit.Properties.ReadOnly = true;
             this.ExpiryDateMonthTextEdit.Properties.Appearance.Options.UseTextOptions = true;
             this.ExpiryDateMonthTextEdit.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
             this.ExpiryDateMonthTextEdit.Properties.Mask.EditMask = "N0";
@@ -928,6 +932,7 @@ partial class ctrlOrders
             this.ExpiryDateYearTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsPaymentInfo, "ExpiryDateYear", true));
             this.ExpiryDateYearTextEdit.Location = new System.Drawing.Point(119, 338);
             this.ExpiryDateYearTextEdit.Name = "ExpiryDateYearTextEdit";
+            this.ExpiryDateYearTextEdit.Properties.ReadOnly = true;
             this.ExpiryDateYearTextEdit.Properties.Appearance.Options.UseTextOptions = true;
             this.ExpiryDateYearTextEdit.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
             this.ExpiryDateYearTextEdit.Properties.Mask.EditMask = "N0";
@@ -942,6 +947,8 @@ partial class ctrlOrders
             this.SecurityCodeTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsPaymentInfo, "SecurityCode", true));
             this.SecurityCodeTextEdit.Location = new System.Drawing.Point(119, 314);
             this.SecurityCodeTextEdit.Name = "SecurityCodeTextEdit";
+            this.SecurityCodeTextEdit.Properties.ReadOnly = true;
+            this.SecurityCodeTextEdit.Properties.PasswordChar = '*';
             this.SecurityCodeTextEdit.Size = new System.Drawing.Size(161, 22);
             this.SecurityCodeTextEdit.StyleController = this.dlcMain;
             this.SecurityCodeTextEdit.TabIndex = 9;
@@ -1667,6 +1674,7 @@ partial class ctrlOrders
             this.checkEdit1.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.checkEdit1.Name = "checkEdit1";
             this.checkEdit1.Properties.Caption = "Paid";
+            this.checkEdit1.Properties.ReadOnly = true;
             this.checkEdit1.Size = new System.Drawing.Size(61, 20);
             this.checkEdit1.TabIndex = 20;
             // 

@@ -161,10 +161,15 @@ namespace BravoTix.UserControls
             bsOrderLines.DataSource = ItemsList;
 
             OrderPaymentInfo = DB.ECOMPaymentInfos.Where(x => x.OrderID == SelectedOrderID).FirstOrDefault();
-            // Payment details are bound only when a payment record exists for the order.
+            // Payment details are bound when a payment record exists for the order; otherwise the
+            // payment fields are emptied.
             if (OrderPaymentInfo != null)
             {
                 bsPaymentInfo.DataSource = OrderPaymentInfo;
+            }
+            else
+            {
+                bsPaymentInfo.DataSource = new ECOMPaymentInfo();
             }
             // Viewing the invoice is possible only for orders already invoiced.
             btnViewInvoice.Enabled = CurrentOrder.Invoiced;
@@ -264,6 +269,9 @@ namespace BravoTix.UserControls
             DialogResult result = XtraMessageBox.Show("Continue to Invoice this Order?", "Invoice", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
             if (result == System.Windows.Forms.DialogResult.Yes)
             {
+                // The order, client and amount are those of the row whose menu was shown.
+                LoadSelectedOrder();
+
                 // The web client is copied into the local customer records, and the returned
                 // customer number is used for the invoice, the payment and the journal.
                 string CustomerNumber = WebCustomers.AddWebCustomerToMelvinix(CurrentClient.ID);
@@ -450,6 +458,8 @@ namespace BravoTix.UserControls
                 catch (Exception)
                 {
                 }
+
+                LoadOrderList();
             }
             else
             {

@@ -81,7 +81,11 @@ namespace DevExpress.XtraEditors
         protected TextEdit(RepositoryItemTextEdit properties)
         {
             Properties = properties;
-            properties.Changed = () => ReadOnly = properties.ReadOnly;
+            properties.Changed = () =>
+            {
+                ReadOnly = properties.ReadOnly;
+                PasswordChar = properties.PasswordChar;
+            };
         }
 
         public RepositoryItemTextEdit Properties { get; }
