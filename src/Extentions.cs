@@ -54,17 +54,16 @@ namespace BravoTix
         #region ToByte and ToImage methods to reduce image sizes
 
         /// <summary>
-        /// Use this method to convert bytes to image
+        /// Use this method to convert bytes to image; the image keeps its stream, which it needs
+        /// open as long as it is used.
         /// </summary>
         /// <param name="bytes">Image bytes</param>
         /// <returns>Image</returns>
         public static Image ToImage(this byte[] bytes)
         {
-            using (MemoryStream ms = new MemoryStream(bytes))
-            {
-                Image val = Image.FromStream(ms);
-                return val;
-            }
+            MemoryStream ms = new MemoryStream(bytes);
+            Image val = Image.FromStream(ms);
+            return val;
         }
 
         public static byte[] ToByteArray(this Image img)

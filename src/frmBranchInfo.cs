@@ -90,13 +90,17 @@ namespace BravoTix
                     this.BInfo = (AccountBranches)this.bsAccountBranches.Current;
                     bool condition;
                     int num;
-                    // The two out values are discarded, so staff get no feedback whether the save
-                    // succeeded.
+                    // Staff are told when the shop reports that the save failed.
                     Classes.Branches.UpdateBranchInfo(this.BInfo, out condition, out num);
+                    if (!condition)
+                    {
+                        XtraMessageBox.Show("The branch information was not saved.", "Update", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                XtraMessageBox.Show("The branch information was not saved: " + ex.Message, "Update", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         protected override void Dispose(bool disposing)

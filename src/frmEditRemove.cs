@@ -43,6 +43,8 @@ namespace BravoTix
             if (!bgwLoadList.IsBusy)
             {
                 pgpLoading.Visible = true;
+                // Update waits until the product is loaded.
+                btnUploadImage.Enabled = false;
                 bgwLoadList.RunWorkerAsync();
             }
         }
@@ -88,6 +90,12 @@ namespace BravoTix
 
         private void bgwLoadList_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                XtraMessageBox.Show("The product could not be loaded: " + e.Error.Message, "Load", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                this.Close();
+                return;
+            }
             // This handler runs on the UI thread after the worker ends, so binding the loaded data
             // here is allowed.
             bsInventory.DataSource = InvItem;
@@ -158,6 +166,7 @@ namespace BravoTix
             }
 
             pgpLoading.Visible = false;
+            btnUploadImage.Enabled = true;
         }
 
         private void btnUploadImage_Click(object sender, EventArgs e)
@@ -239,7 +248,7 @@ namespace BravoTix
                 AccBranchProductInfo[0] = ACCP;
             }
 
-            string slActive = cmbActive.SelectedText;
+            string slActive = cmbActive.Text;
 
             // Only the exact text "YES" sets Status to 1; any other text, including empty, sets it
             // to 0.
@@ -250,6 +259,11 @@ namespace BravoTix
             // The product data, its images and the single branch record are sent together in one
             // call.
             WebData.Products.UpdateCreateSingleProduct(this.ProductData, SelectedID, Images, AccBranchProductInfo, out bUpdate);
+            if (!bUpdate)
+            {
+                XtraMessageBox.Show("The product was not updated.", "Update", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
 
             this.Dispose();
             this.Close();

@@ -54,6 +54,8 @@ namespace BravoTix
             if (!bgwLoadList.IsBusy)
             {
                 this.pgpLoading.Visible = true;
+                // Update waits until the product is loaded.
+                this.btnUploadImage.Enabled = false;
                 bgwLoadList.RunWorkerAsync();
             }
         }
@@ -97,10 +99,16 @@ namespace BravoTix
 
         private void bgwLoadList_RunWorkerCompleted(System.Object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
+            // Runs on the UI thread after the worker ends; if LoadList threw, the error is shown
+            // and the dialog closes.
+            if (e.Error != null)
+            {
+                XtraMessageBox.Show("The product could not be loaded: " + e.Error.Message, "Load", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                this.Close();
+                return;
+            }
             this.bsInventory.DataSource = this.InvItem;
             this.bsProductData.DataSource = this.ProductData;
-            // Runs on the UI thread after the worker ends; if LoadList threw, the fields below may
-            // still be null or default, so AccProductInfo and InvItem are read as they stand.
             if (this.AccProductInfo.Length > 0)
             {
                 bool found = false;
@@ -153,6 +161,7 @@ namespace BravoTix
             }
 
             this.pgpLoading.Visible = false;
+            this.btnUploadImage.Enabled = true;
         }
 
         private void btnUploadImage_Click(System.Object sender, System.EventArgs e)
@@ -224,18 +233,25 @@ namespace BravoTix
             // gets stored in the local Inventory row below.
             this.ProductData.Specifications = this.ProductData.Specifications.ToHtml();
             this.ProductData.Accessories = this.ProductData.Accessories.ToHtml();
-            // The updated flag is not checked; the local database is written whatever the service
-            // reports.
+            // The local database is written only when the service reports the product updated.
             WebData.Products.UpdateCreateSingleProduct(this.ProductData, this.SelectedID, this.Images, this.AccBranchProductInfo, out bool updated);
+            if (!updated)
+            {
+                XtraMessageBox.Show("The product was not updated.", "Update", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                this.Close();
+                return;
+            }
             // SKU is public so the caller can read which product was saved after the dialog
             // closes.
             SKU = ProductData.SKU;
-            LinqSqlMelvinixDataContext dc = new LinqSqlMelvinixDataContext();
-            // The placeholders are passed as parameters by ExecuteCommand, so the values are not
-            // spliced into the SQL text.
-            string sqlSTR = "UPDATE Inventory SET Specifications = {0} WHERE PartNumber = {1}";
-            // Null values become empty strings; a SKU with no matching PartNumber updates no rows.
-            dc.ExecuteCommand(sqlSTR, this.ProductData.Specifications ?? "", SKU ?? "");
+            using (LinqSqlMelvinixDataContext dc = new LinqSqlMelvinixDataContext())
+            {
+                // The placeholders are passed as parameters by ExecuteCommand, so the values are not
+                // spliced into the SQL text.
+                string sqlSTR = "UPDATE Inventory SET Specifications = {0} WHERE PartNumber = {1}";
+                // Null values become empty strings; a SKU with no matching PartNumber updates no rows.
+                dc.ExecuteCommand(sqlSTR, this.ProductData.Specifications ?? "", SKU ?? "");
+            }
             this.Dispose();
             this.Close();
         }

@@ -58,18 +58,23 @@ namespace BravoTix
         private void frmWebEdit_Load(object sender, EventArgs e)
         {
             splashScreenManager2.ShowWaitForm();
-            Start();
+            try
+            {
+                Start();
 
-            WebUrL = new System.Uri(EcomPubClass._WebURL);
-            wbMain.Url = WebUrL;
+                WebUrL = new System.Uri(EcomPubClass._WebURL);
+                wbMain.Url = WebUrL;
 
-            CatList = BravoTix.Classes.Categories.GetCategoryList();
-            CatList = CatList.OrderBy(x => x.name).ToList();
+                CatList = BravoTix.Classes.Categories.GetCategoryList();
+                CatList = CatList.OrderBy(x => x.name).ToList();
 
-            BrandList = BravoTix.Classes.Brands.GetBrandsList();
-            BrandList = BrandList.OrderBy(x => x.name).ToList();
-
-            splashScreenManager2.CloseWaitForm();
+                BrandList = BravoTix.Classes.Brands.GetBrandsList();
+                BrandList = BrandList.OrderBy(x => x.name).ToList();
+            }
+            finally
+            {
+                splashScreenManager2.CloseWaitForm();
+            }
             WindowState = FormWindowState.Maximized;
         }
 
@@ -146,10 +151,9 @@ namespace BravoTix
                     if (linksRegistered)
                         DeRegisterLinksEvents();
                     // Clears IE temporary files (flag 8) so the reload fetches the edited product
-                    // instead of a cached copy. The process is started without waiting, so the
-                    // clearing may still be running when Navigate begins.
+                    // instead of a cached copy. Navigate waits until the clearing has finished.
                     System.Diagnostics.Process
-                        .Start("rundll32.exe", "InetCpl.cpl,ClearMyTracksByProcess 8");
+                        .Start("rundll32.exe", "InetCpl.cpl,ClearMyTracksByProcess 8").WaitForExit();
                     wbMain.Navigate(wbMain.Url);
                     break;
                 case "Edit":
@@ -164,7 +168,7 @@ namespace BravoTix
                     if (linksRegistered)
                         DeRegisterLinksEvents();
                     System.Diagnostics.Process
-                        .Start("rundll32.exe", "InetCpl.cpl,ClearMyTracksByProcess 8");
+                        .Start("rundll32.exe", "InetCpl.cpl,ClearMyTracksByProcess 8").WaitForExit();
                     wbMain.Navigate(wbMain.Url);
 
                     break;
@@ -178,7 +182,7 @@ namespace BravoTix
                     if (linksRegistered)
                         DeRegisterLinksEvents();
                     System.Diagnostics.Process
-                        .Start("rundll32.exe", "InetCpl.cpl,ClearMyTracksByProcess 8");
+                        .Start("rundll32.exe", "InetCpl.cpl,ClearMyTracksByProcess 8").WaitForExit();
                     wbMain.Navigate(wbMain.Url);
                     break;
                 case "Remove":
@@ -191,7 +195,7 @@ namespace BravoTix
                     if (linksRegistered)
                         DeRegisterLinksEvents();
                     System.Diagnostics.Process
-                        .Start("rundll32.exe", "InetCpl.cpl,ClearMyTracksByProcess 8");
+                        .Start("rundll32.exe", "InetCpl.cpl,ClearMyTracksByProcess 8").WaitForExit();
                     wbMain.Navigate(wbMain.Url);
                     break;
                 case "Specs":
@@ -204,7 +208,7 @@ namespace BravoTix
                     if (linksRegistered)
                         DeRegisterLinksEvents();
                     System.Diagnostics.Process
-                        .Start("rundll32.exe", "InetCpl.cpl,ClearMyTracksByProcess 8");
+                        .Start("rundll32.exe", "InetCpl.cpl,ClearMyTracksByProcess 8").WaitForExit();
                     wbMain.Navigate(wbMain.Url);
                     break;
                 default:
@@ -267,17 +271,17 @@ namespace BravoTix
 
         private void wbMain_StatusTextChanged(object sender, EventArgs e)
         {
-            // StatusText is passed as a format string, so a brace in it makes String.Format throw
-            // FormatException.
-            barStatus.Caption = String.Format(wbMain.StatusText);
+            barStatus.Caption = wbMain.StatusText;
         }
 
         private void wbMain_DocumentCompleted(object sender, EventArgs e)
         {
-            // Runs for every completed document, frames included, so RegisterLinksEvents can
-            // attach handlers more than once to the same links.
+            // Runs for every completed document, frames included, so the handlers attached for an
+            // earlier one are detached before they are attached again.
             richTextBox1.Text = wbMain.DocumentText;
             Regex r = new Regex("<div class=\"SingleProductDisplayImage\"><a href=\"/(?<Product>.*?)/");
+            if (linksRegistered)
+                DeRegisterLinksEvents();
             RegisterLinksEvents();
         }
 
@@ -308,7 +312,7 @@ namespace BravoTix
                 DeRegisterLinksEvents();
             // Refresh follows the same detach, cache-clear and reload sequence as the menu
             // actions, so edits made elsewhere show up.
-            System.Diagnostics.Process.Start("rundll32.exe", "InetCpl.cpl,ClearMyTracksByProcess 8");
+            System.Diagnostics.Process.Start("rundll32.exe", "InetCpl.cpl,ClearMyTracksByProcess 8").WaitForExit();
             wbMain.Navigate(wbMain.Url);
         }
 

@@ -102,7 +102,7 @@ namespace BravoTix
                 {
 
                     // Rethrown exceptions surface in RunWorkerCompleted through e.Error, which is
-                    // not read, so the code there runs on fields that may still be null.
+                    // shown there before the dialog closes.
                     throw;
                 }
             }
@@ -115,6 +115,13 @@ namespace BravoTix
         /// </summary>
         private void bgwLoadList_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                XtraMessageBox.Show("The product could not be loaded: " + e.Error.Message, "Load", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                Close();
+                return;
+            }
+
             // Bind the inventory item
             bsInventory.DataSource = InvItem;
             bsProductData.DataSource = ProductData;
@@ -197,13 +204,13 @@ namespace BravoTix
                 // Upload the image to the database
                 byte[] FileContent = ReadFile(txtFileName.Text);
                 MelvinixInventory.UpdateImage(ProductData.SKU.ToUpper(), FileContent);
-                f.Dispose();                
                 btnUploadImage.Enabled = true;
                 // Re-reading the item brings back the stored picture so the preview and the later
                 // upload use the saved bytes.
                 InvItem = MelvinixInventory.GetInventoryItem(ProductData.SKU.ToUpper());
                 bsInventory.DataSource = InvItem;
             }
+            f.Dispose();
         }
 
         /// <summary>
@@ -214,9 +221,11 @@ namespace BravoTix
             byte[] data = null;
             FileInfo fInfo = new FileInfo(sPath);
             long numBytes = fInfo.Length;
-            FileStream fStream = new FileStream(sPath, FileMode.Open, FileAccess.Read);
-            BinaryReader br = new BinaryReader(fStream);
-            data = br.ReadBytes((int)numBytes);
+            using (FileStream fStream = new FileStream(sPath, FileMode.Open, FileAccess.Read))
+            using (BinaryReader br = new BinaryReader(fStream))
+            {
+                data = br.ReadBytes((int)numBytes);
+            }
             return data;
         }
 
@@ -312,8 +321,13 @@ namespace BravoTix
                     }
 
                     // The product, its images and the single branch record go in one call; the
-                    // result in _Complete is not checked before the upload.
+                    // picture is uploaded only when the shop reports it updated.
                     WebData.Products.UpdateCreateSingleProduct(ProductData, SelectedID, Images, AccBranchProductInfo, out _Complete);
+                    if (!_Complete)
+                    {
+                        XtraMessageBox.Show("The product was not updated.", "Update", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
 
                     // Upload the image
 
@@ -321,19 +335,21 @@ namespace BravoTix
                     byte[] array = (byte[])InvItem.Picture.ToArray();
                     // Width and height are taken from the decoded picture, so the resize keeps the
                     // original size and mainly re-encodes the bytes before upload.
-                    Size imgsize = Extentions.ToImage(array).Size;
+                    using (Image picture = Extentions.ToImage(array))
+                    using (Image resized = Extentions.Resized(picture, picture.Size.Width, picture.Size.Height))
+                    {
+                        byte[] bmI = Extentions.ToByteArray(resized);
 
-                    byte[] bmI = Extentions.ToByteArray(Extentions.Resized(Extentions.ToImage(array), imgsize.Width, imgsize.Height));
-
-                    // Upload images to the web server
-                    // Main image
-                    Classes.Images.UploadImageToFTPServer(bmI, ProductData.SKU.ToUpper() + "_1.jpg");
+                        // Upload images to the web server
+                        // Main image
+                        Classes.Images.UploadImageToFTPServer(bmI, ProductData.SKU.ToUpper() + "_1.jpg");
+                    }
                     
                 }               
             }
 
-            // Runs whether or not anything was uploaded, so the form always closes after this
-            // button.
+            // Runs whether or not anything was uploaded, so the form closes after this button
+            // unless the shop refused the update above.
             base.Dispose();
             base.Close();
         }

@@ -248,8 +248,15 @@ namespace melvinix.Tests
         {
             using (new SavedProduct(1))
             {
+                // YES chosen, then Update clicked (which takes the focus first): the product stays active.
                 var form = Open(new frmEditRemove { SelectedID = 1, BranchAccountID = 1 });
                 Assert.Equal("YES", Editor(form, "cmbActive").Text);
+                Type(form, "cmbActive", "YES");
+                form.ActiveControl = form.btnUploadImage;
+                form.btnUploadImage.PerformClick();
+                Assert.Equal((1, "YES"), (Product(1).Status, Product(1).Facet4));
+
+                form = Open(new frmEditRemove { SelectedID = 1, BranchAccountID = 1 });
                 Type(form, "cmbActive", "NO");
                 form.btnUploadImage.PerformClick();
                 var drill = Product(1);
@@ -280,6 +287,39 @@ namespace melvinix.Tests
                 Assert.Equal("<p>\nCharger\n</p>\n", drill.Accessories.Replace("\r", ""));
                 Assert.Equal(drill.Specifications.Replace("\r", ""), MelvinixInventory.GetSpecifications("SKU-1001").Replace("\r", ""));
             }
+        }
+
+        [Fact]
+        public void ProductDialogsWaitForTheirLoadAndSayWhenItFails()
+        {
+            // Update before the product has loaded does nothing.
+            var specs = new frmEditSpecs { SelectedID = 1, BranchAccountID = 1 };
+            var remove = new frmEditRemove { SelectedID = 1, BranchAccountID = 1 };
+            foreach (var form in new Form[] { specs, remove })
+            {
+                form.Show();
+                Field<SimpleButton>(form, "btnUploadImage").PerformClick();
+                WaitUntil(() => Loaded(form));
+                form.Close();
+            }
+
+            // A refused load is shown, and the dialog closes.
+            EcomPubClass._Password = "wrong";
+            var told = new System.Collections.Generic.List<string>();
+            XtraMessageBox.Answer = text => { told.Add(text); return DialogResult.OK; };
+            try
+            {
+                foreach (var form in new Form[] { new frmEditSpecs { SelectedID = 1 }, new frmEditRemove { SelectedID = 1 }, new frmWebImageEdit { SelectedID = 1 } })
+                {
+                    form.Show();
+                    WaitUntil(() => form.IsDisposed);
+                }
+            }
+            finally
+            {
+                XtraMessageBox.Answer = null;
+            }
+            Assert.Equal(3, told.Count(text => text.StartsWith("The product could not be loaded: ") && text.Contains("Invalid username or password.")));
         }
 
         [Fact]
@@ -340,6 +380,14 @@ namespace melvinix.Tests
                 Click(form, "btnUpdate");
                 BravoTix.Classes.Branches.GetBranchInfo(2, out after);
                 Assert.Equal(("011 555 0999", "Bank: Demo Bank, Account 2999", "JHB"), (after.Phonenumber, after.EFTDetails, after.BranchCode));
+
+                // A refused save is shown.
+                string told = null;
+                XtraMessageBox.Answer = text => { told = text; return DialogResult.Yes; };
+                EcomPubClass._Password = "wrong";
+                Click(form, "btnUpdate");
+                EcomPubClass._Password = "demo";
+                Assert.StartsWith("The branch information was not saved: ", told);
                 form.Close();
             }
             finally

@@ -85,10 +85,9 @@ namespace BravoTix.Classes
                                 string tmpStr = data.Facet5;
                                 string newFacet = "";
 
-                                // Facet5 is a '|'-separated list of branch codes. The checks use
-                                // Contains, so a code that is a substring of another code also
-                                // matches.
-                                if (!tmpStr.Contains(BranchCode))
+                                // Facet5 is a '|'-separated list of branch codes, each compared
+                                // whole.
+                                if (!tmpStr.Split('|').Contains(BranchCode))
                                 {
                                     tmpStr += "|" + BranchCode;
                                     data.Facet5 = tmpStr;
@@ -98,7 +97,7 @@ namespace BravoTix.Classes
                                     tmp = tmpStr.Split('|');
                                     for (int i = 0; i < tmp.Length; i++)
                                     {
-                                        if (!tmp[i].Contains(BranchCode))
+                                        if (tmp[i] != BranchCode)
                                         {
                                             // The separator is chosen by original index, so if the
                                             // first element is dropped the result starts with '|'.

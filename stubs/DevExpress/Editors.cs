@@ -217,12 +217,6 @@ namespace DevExpress.XtraEditors
             set { Text = Convert.ToString(value); }
         }
 
-        /// <summary>The text of the item chosen in the editor.</summary>
-        public new string SelectedText
-        {
-            get { return Text; }
-        }
-
         protected override void OnTextChanged(EventArgs e)
         {
             base.OnTextChanged(e);
