@@ -293,9 +293,7 @@ namespace melvinix.Tests
         public void ProductDialogsWaitForTheirLoadAndSayWhenItFails()
         {
             // Update before the product has loaded does nothing.
-            var specs = new frmEditSpecs { SelectedID = 1, BranchAccountID = 1 };
-            var remove = new frmEditRemove { SelectedID = 1, BranchAccountID = 1 };
-            foreach (var form in new Form[] { specs, remove })
+            foreach (var form in new Form[] { new frmEditSpecs { SelectedID = 1, BranchAccountID = 1 }, new frmEditRemove { SelectedID = 1, BranchAccountID = 1 } })
             {
                 form.Show();
                 Field<SimpleButton>(form, "btnUploadImage").PerformClick();
