@@ -153,7 +153,7 @@ namespace BravoTix
 
         public static List<OrdersList> GetOrderList(OrderFilterOptions OFO, DateTime DT)
         {
-            List<OrdersList> L = new List<OrdersList>();
+            List<OrdersList> L;
             using (LinqSqlMelvinixDataContext db = new LinqSqlMelvinixDataContext())
             {
                 var predicate = PredicateBuilder.True<ECOMOrderHeader>();
@@ -184,7 +184,7 @@ namespace BravoTix
 
         public static List<OrdersList> GetOrderListByClient(OrderFilterOptions OFO, int ECOMClientID)
         {
-            List<OrdersList> L = new List<OrdersList>();
+            List<OrdersList> L;
             using (LinqSqlMelvinixDataContext db = new LinqSqlMelvinixDataContext())
             {
                 var predicate = PredicateBuilder.True<ECOMOrderHeader>();
@@ -246,7 +246,7 @@ namespace BravoTix
 
         public static MelvinixDataLib.ECOMOrderHeader GetECommHeader(int OrderNumber)
         {
-            MelvinixDataLib.ECOMOrderHeader h = new MelvinixDataLib.ECOMOrderHeader();
+            MelvinixDataLib.ECOMOrderHeader h;
             using (MelvinixDataContext db = new MelvinixDataContext())
             {
                 h = db.ECOMOrderHeaders.Where(x => x.ECOMID == OrderNumber).FirstOrDefault();
@@ -256,7 +256,7 @@ namespace BravoTix
 
         public static List<MelvinixDataLib.ECOMOrderLine> GetECommOrderLines(int eCommOrderID)
         {
-            List<MelvinixDataLib.ECOMOrderLine> L = new List<MelvinixDataLib.ECOMOrderLine>();
+            List<MelvinixDataLib.ECOMOrderLine> L;
             using (MelvinixDataContext db = new MelvinixDataContext())
             {
                 L = db.ECOMOrderLines.Where(x => x.ECOMOrderID == eCommOrderID).ToList();
@@ -266,7 +266,7 @@ namespace BravoTix
 
         public static MelvinixDataLib.ECOMClient GetECommClient(int OrderClient)
         {
-            MelvinixDataLib.ECOMClient c = new MelvinixDataLib.ECOMClient();
+            MelvinixDataLib.ECOMClient c;
             using (MelvinixDataContext db = new MelvinixDataContext())
             {
                 c = db.ECOMClients.Where(x => x.EcomID == OrderClient).FirstOrDefault();
@@ -276,20 +276,15 @@ namespace BravoTix
 
         public static void PrintOrder(int OrderNumber, bool Preview)
         {
-            bool Dispose = true;
             try
             {
-                MelvinixDataLib.ECOMOrderHeader h = new MelvinixDataLib.ECOMOrderHeader();
-                h = GetECommHeader(OrderNumber);
+                MelvinixDataLib.ECOMOrderHeader h = GetECommHeader(OrderNumber);
 
-                List<MelvinixDataLib.ECOMOrderLine> L = new List<MelvinixDataLib.ECOMOrderLine>();
-                L = GetECommOrderLines(OrderNumber);
+                List<MelvinixDataLib.ECOMOrderLine> L = GetECommOrderLines(OrderNumber);
 
-                MelvinixDataLib.ECOMClient c = new MelvinixDataLib.ECOMClient();
-                c = GetECommClient(h.ECOMClientID);
+                MelvinixDataLib.ECOMClient c = GetECommClient(h.ECOMClientID);
 
-                MelvinixPrinting.Classes.GenPrinting.ReportParameters R = new MelvinixPrinting.Classes.GenPrinting.ReportParameters();
-                R = MelvinixPrinting.Classes.GenPrinting.GetReportParameters(false);
+                MelvinixPrinting.Classes.GenPrinting.ReportParameters R = MelvinixPrinting.Classes.GenPrinting.GetReportParameters(false);
 
                 Reports.rptOrder rpt = new Reports.rptOrder();
 
@@ -298,9 +293,7 @@ namespace BravoTix
                 rpt.bsClient.DataSource = c;
                 rpt.bsReportParameters.DataSource = R;
 
-                bool Printing = Preview;
-
-                if (!Printing)
+                if (!Preview)
                     if (PrinterStatusHelper.CheckPrinterStatus(UserInfo.GetUserA4Printer(PubClass.PUserName)).ToString() == "Online")
                     {
                         rpt.Print(UserInfo.GetUserA4Printer(PubClass.PUserName));
@@ -308,7 +301,6 @@ namespace BravoTix
                     else
                         XtraMessageBox.Show("Default Printer is not online. Please check the printer to continue.", "Printer Offline", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 else
-                    if (Printing == Dispose)
                 {
                     DevExpress.XtraReports.UI.ReportPrintTool myReport = new DevExpress.XtraReports.UI.ReportPrintTool(rpt);
                     myReport.ShowPreview();
@@ -324,17 +316,13 @@ namespace BravoTix
         {
             try
             {
-                MelvinixDataLib.ECOMOrderHeader h = new MelvinixDataLib.ECOMOrderHeader();
-                h = GetECommHeader(OrderNumber);
+                MelvinixDataLib.ECOMOrderHeader h = GetECommHeader(OrderNumber);
 
-                List<MelvinixDataLib.ECOMOrderLine> L = new List<MelvinixDataLib.ECOMOrderLine>();
-                L = GetECommOrderLines(OrderNumber);
+                List<MelvinixDataLib.ECOMOrderLine> L = GetECommOrderLines(OrderNumber);
 
-                MelvinixDataLib.ECOMClient c = new MelvinixDataLib.ECOMClient();
-                c = GetECommClient(h.ECOMClientID);
+                MelvinixDataLib.ECOMClient c = GetECommClient(h.ECOMClientID);
 
-                MelvinixPrinting.Classes.GenPrinting.ReportParameters R = new MelvinixPrinting.Classes.GenPrinting.ReportParameters();
-                R = MelvinixPrinting.Classes.GenPrinting.GetReportParameters(false);
+                MelvinixPrinting.Classes.GenPrinting.ReportParameters R = MelvinixPrinting.Classes.GenPrinting.GetReportParameters(false);
 
                 Reports.rptOrderDispLabel rpt = new Reports.rptOrderDispLabel();
 
@@ -358,7 +346,7 @@ namespace BravoTix
 
         public static List<CustList> GetCustList()
         {
-            List<CustList> L = new List<CustList>();
+            List<CustList> L;
             using (LinqSqlMelvinixDataContext db = new LinqSqlMelvinixDataContext())
             {
                 L = (from C in db.ECOMClients
