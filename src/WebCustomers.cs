@@ -87,12 +87,9 @@ namespace BravoTix
 
             using (LinqSqlMelvinixDataContext dc = new LinqSqlMelvinixDataContext())
             {
-                // This new instance is replaced by the query result straight away.
-                ECOMClient CurrentClient = new ECOMClient();
-
-                CurrentClient = (from x in dc.ECOMClients
-                                 where x.ID == ClientID
-                                 select x).FirstOrDefault();
+                ECOMClient CurrentClient = (from x in dc.ECOMClients
+                                            where x.ID == ClientID
+                                            select x).FirstOrDefault();
 
                 // Once MelvinixCreated is set, the stored number is returned without touching the
                 // customer table again.
@@ -103,26 +100,26 @@ namespace BravoTix
                 else
                 {
 
-                    bool NEmailExists = true;
-                    bool NCellExists = true;
+                    bool CellExists = true;
+                    bool TakeCellAccount = true;
                     using (MelvinixDataContext Fdc = new MelvinixDataContext())
                     {
 
                         //is there a client exists with the cell num
-                        NEmailExists = Fdc.Customers.Where(C => C.TelCellNumber.Trim().Replace(" ", "") == CurrentClient.CellNumber).FirstOrDefault() != null;
-                        if (NEmailExists == true)
+                        CellExists = Fdc.Customers.Where(C => C.TelCellNumber.Trim().Replace(" ", "") == CurrentClient.CellNumber).FirstOrDefault() != null;
+                        if (CellExists == true)
                         {
-                            NCellExists = true;
+                            TakeCellAccount = true;
                             // With the e-mail matching as well, the e-mail's account is taken.
                             if (Fdc.Customers.Where(C => C.EmailAddress.Replace(" ", "") == CurrentClient.EMail).FirstOrDefault() != null)
                             {
-                                NCellExists = false;
+                                TakeCellAccount = false;
                             }
                         }
                     }
 
 
-                    if (NEmailExists == false)
+                    if (CellExists == false)
                     {
                        
                         string WarehouseCode = "NA";
@@ -135,7 +132,7 @@ namespace BravoTix
                         }
 
 
-                        int NextPollID = 0;
+                        int NextPoolID = 0;
                         string NextPoolNumber = "";
 
                         // Prepares the CSN number pool before the next customer code is drawn from
@@ -145,8 +142,8 @@ namespace BravoTix
                         // The pool returns "number,id". For "C00042,17" the customer code is
                         // "C00042" and the pool row to mark as used is 17.
                         string[] Parts = NextPoolNumber.Split(',');
-                        NextPoolNumber = Parts[0].ToString();
-                        NextPollID = Convert.ToInt32(Parts[1].ToString());
+                        NextPoolNumber = Parts[0];
+                        NextPoolID = Convert.ToInt32(Parts[1]);
 
 
 
@@ -317,9 +314,9 @@ namespace BravoTix
                         // The pool number is marked used only after the customer row has been
                         // saved. A failed insert therefore leaves the number free to be drawn
                         // again.
-                        NumberPool.SetAsUsedPoolNumber(NextPollID, NumberPool.NumberType.CSN);
+                        NumberPool.SetAsUsedPoolNumber(NextPoolID, NumberPool.NumberType.CSN);
 
-                        CustNumber = (NextPoolNumber);
+                        CustNumber = NextPoolNumber;
 
                         // Storing the code and flag makes later calls for this shopper return the
                         // same account instead of creating another.
@@ -332,7 +329,7 @@ namespace BravoTix
                     }
                     else
                     {
-                        if (NCellExists == true)
+                        if (TakeCellAccount == true)
                         {
                             using (MelvinixDataContext Fdc = new MelvinixDataContext())
                             {
