@@ -89,8 +89,7 @@ namespace BravoTix.Classes
             using (var db = new LinqSqlMelvinixDataContext())
             {
                 // Case-insensitive match; returns null when no item has this part number.
-                var Category = db.Inventories.Where(item => item.PartNumber.ToUpper() == partNumber.ToUpper()).FirstOrDefault();
-                return Category;
+                return db.Inventories.Where(item => item.PartNumber.ToUpper() == partNumber.ToUpper()).FirstOrDefault();
             }
         }
         public static int GetQty(string partNumber)

@@ -38,11 +38,9 @@ namespace BravoTix.WebData
         /// </summary>
         public static WORCAccountBranchProductInformationAccountBranchesRecord[] GetAccountProductInfo(int ProductID, out String Error)
         {
-            WORCAccountBranchProductInformationAccountBranchesRecord[] strAccntProductInfo = Service.GetAccountBranchProductInfoByProductID(
+            return Service.GetAccountBranchProductInfoByProductID(
                                                                             EcomPubClass._Username, EcomPubClass._Password,
                                                                             ProductID, out Error);
-
-            return strAccntProductInfo;
         }
 
         /// <summary>
@@ -250,8 +248,6 @@ namespace BravoTix.WebData
         /// </summary>
         public static List<MasterProductInfo> BuildMasterProductInfo()
         {
-            // This list is never filled or returned. Only MProducts holds the result.
-            List<ProductInfo> Products = new List<ProductInfo>();
             List<MasterProductInfo> MProducts = new List<MasterProductInfo>();
 
             GetProductsList(out WORCProductBrandProductDetailsRecord[] prodData);
