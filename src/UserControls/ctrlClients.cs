@@ -39,7 +39,6 @@ namespace BravoTix.UserControls
         /// </summary>
         public void LoadList()
         {
-            CList = new List<WebOrders.CustList>();
             CList = WebOrders.GetCustList();
             bsCustList.DataSource = CList;
         }
@@ -138,25 +137,20 @@ namespace BravoTix.UserControls
 
         private void gvOrders_CustomUnboundColumnData(object sender, DevExpress.XtraGrid.Views.Base.CustomColumnDataEventArgs e)
         {
-            DevExpress.XtraGrid.Views.Grid.GridView view = sender as DevExpress.XtraGrid.Views.Grid.GridView;
-
             // These FieldNames must match the unbound columns set in the designer. e.Row is an
             // OrdersList because bsOrdersList is bound to GOList.
             if (e.Column.FieldName == "colInv" && e.IsGetData)
             {
-                bool Inv = ((WebOrders.OrdersList)e.Row).Invoiced;
-                e.Value = Inv;
+                e.Value = ((WebOrders.OrdersList)e.Row).Invoiced;
             }
             if (e.Column.FieldName == "colImgPd" && e.IsGetData)
             {
-                bool PD = ((WebOrders.OrdersList)e.Row).IsPaid;
-                e.Value = PD;
+                e.Value = ((WebOrders.OrdersList)e.Row).IsPaid;
             }
 
             if (e.Column.FieldName == "colDisp" && e.IsGetData)
             {
-                bool DP = ((WebOrders.OrdersList)e.Row).Dispatched;
-                e.Value = DP;
+                e.Value = ((WebOrders.OrdersList)e.Row).Dispatched;
             }
 
             if (e.Column.FieldName == "colWarning" && e.IsGetData)
@@ -208,7 +202,6 @@ namespace BravoTix.UserControls
 
             int ClientID = Convert.ToInt32(CurrentOrder.ECOMClientID);
 
-            CurrentClient = new ECOMClient();
             CurrentClient = DB.ECOMClients.Where(x => x.EcomID == ClientID).FirstOrDefault();
             bsClients.DataSource = CurrentClient;
 

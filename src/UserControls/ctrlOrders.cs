@@ -151,7 +151,6 @@ namespace BravoTix.UserControls
 
             int ClientID = Convert.ToInt32(CurrentOrder.ECOMClientID);
             
-            CurrentClient = new ECOMClient();
             // CurrentClient is null when no local client matches, and the invoice step reads
             // CurrentClient.ID.
             CurrentClient = DB.ECOMClients.Where(x => x.EcomID == ClientID).FirstOrDefault();
@@ -177,25 +176,21 @@ namespace BravoTix.UserControls
 
         private void gvOrders_CustomUnboundColumnData(object sender, CustomColumnDataEventArgs e)
         {
-            GridView view = sender as GridView;
             // The unbound status columns read their values from the OrdersList object behind each
             // row.
             if (e.Column.FieldName == "colInv" && e.IsGetData)
             {
-                Boolean i = ((WebOrders.OrdersList)e.Row).Invoiced;
-                e.Value = i;
+                e.Value = ((WebOrders.OrdersList)e.Row).Invoiced;
             }
 
             if (e.Column.FieldName == "colImgPd" && e.IsGetData)
             {
-                Boolean i = ((WebOrders.OrdersList)e.Row).IsPaid;
-                e.Value = i;
+                e.Value = ((WebOrders.OrdersList)e.Row).IsPaid;
             }
 
             if (e.Column.FieldName == "colDisp" && e.IsGetData)
             {
-                Boolean i = ((WebOrders.OrdersList)e.Row).Dispatched;
-                e.Value = i;
+                e.Value = ((WebOrders.OrdersList)e.Row).Dispatched;
             }
 
             if (e.Column.FieldName == "colWarning" && e.IsGetData)
@@ -230,10 +225,10 @@ namespace BravoTix.UserControls
                     // only before invoicing, invoicing needs a paid order, dispatch needs paid and
                     // invoiced, and reprint needs all three. The flags are read from SelectedRow,
                     // the row last focused or clicked.
-                    bbtnEditPaymentStatus.Enabled = (bool)gvOrders.GetRowCellValue(SelectedRow, "Invoiced") == false ? true : false;
-                    bbtnCreateInvoice.Enabled = (bool)gvOrders.GetRowCellValue(SelectedRow, "IsPaid") == true && (bool)gvOrders.GetRowCellValue(SelectedRow, "Invoiced") == false ? true : false;
-                    bbtnDispatchOrder.Enabled = (bool)gvOrders.GetRowCellValue(SelectedRow, "IsPaid") == true && (bool)gvOrders.GetRowCellValue(SelectedRow, "Invoiced") == true && (bool)gvOrders.GetRowCellValue(SelectedRow, "Dispatched") == false ? true : false;
-                    bbtnReprintDispLabel.Enabled = (bool)gvOrders.GetRowCellValue(SelectedRow, "IsPaid") == true && (bool)gvOrders.GetRowCellValue(SelectedRow, "Invoiced") == true && (bool)gvOrders.GetRowCellValue(SelectedRow, "Dispatched") == true ? true : false;
+                    bbtnEditPaymentStatus.Enabled = (bool)gvOrders.GetRowCellValue(SelectedRow, "Invoiced") == false;
+                    bbtnCreateInvoice.Enabled = (bool)gvOrders.GetRowCellValue(SelectedRow, "IsPaid") == true && (bool)gvOrders.GetRowCellValue(SelectedRow, "Invoiced") == false;
+                    bbtnDispatchOrder.Enabled = (bool)gvOrders.GetRowCellValue(SelectedRow, "IsPaid") == true && (bool)gvOrders.GetRowCellValue(SelectedRow, "Invoiced") == true && (bool)gvOrders.GetRowCellValue(SelectedRow, "Dispatched") == false;
+                    bbtnReprintDispLabel.Enabled = (bool)gvOrders.GetRowCellValue(SelectedRow, "IsPaid") == true && (bool)gvOrders.GetRowCellValue(SelectedRow, "Invoiced") == true && (bool)gvOrders.GetRowCellValue(SelectedRow, "Dispatched") == true;
                     pmOrderProcessing.ShowPopup(System.Windows.Forms.Cursor.Position);
                 }
             }
@@ -337,8 +332,8 @@ namespace BravoTix.UserControls
             // number and the second part is kept in PoolField. Without a comma, cTemp[1] throws
             // IndexOutOfRangeException.
             cTemp = rstReceiptNumber.Split(new Char[] { ',' });
-            rstReceiptNumber = cTemp[0].ToString();
-            PoolField = Convert.ToInt32(cTemp[1].ToString());
+            rstReceiptNumber = cTemp[0];
+            PoolField = Convert.ToInt32(cTemp[1]);
         }
         /// <summary>
         /// PoolField is set by GetReceiptNumber and consumed when the receipt number is marked
