@@ -88,11 +88,11 @@ namespace BravoTix
                     // the instance sent to the service; without EndEdit the last field typed in
                     // could be left out.
                     this.BInfo = (AccountBranches)this.bsAccountBranches.Current;
-                    bool condition;
-                    int num;
+                    bool success;
+                    int accountBranchID;
                     // Staff are told when the shop reports that the save failed.
-                    Classes.Branches.UpdateBranchInfo(this.BInfo, out condition, out num);
-                    if (!condition)
+                    Classes.Branches.UpdateBranchInfo(this.BInfo, out success, out accountBranchID);
+                    if (!success)
                     {
                         XtraMessageBox.Show("The branch information was not saved.", "Update", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }

@@ -71,7 +71,7 @@ namespace BravoTix
             long result = 0;
 
             // Check for a cancellation request.
-            if ((worker.CancellationPending == true))
+            if (worker.CancellationPending)
             {
                 e.Cancel = true;
             }
@@ -112,21 +112,21 @@ namespace BravoTix
             if (this.AccProductInfo.Length > 0)
             {
                 bool found = false;
-                foreach (WebReferenceProductUpdates.WORCAccountBranchProductInformationAccountBranchesRecord ACCReord in this.AccProductInfo)
+                foreach (WebReferenceProductUpdates.WORCAccountBranchProductInformationAccountBranchesRecord ACCRecord in this.AccProductInfo)
                 {
                     // The loop does not break, so if several records match this branch, the last
                     // one wins and is bound.
-                    if (ACCReord.ssENAccountBranchProductInformation.AccountBranchId == this.BranchAccountID)
+                    if (ACCRecord.ssENAccountBranchProductInformation.AccountBranchId == this.BranchAccountID)
                     {
                         // A fresh copy is bound rather than the service record, so edits touch
                         // only ACCP and the Id from the service is kept for the update.
                         ACCP = new WebReferenceProductUpdates.AccountBranchProductInformation();
-                        ACCP.AccountBranchId = ACCReord.ssENAccountBranchProductInformation.AccountBranchId;
-                        ACCP.Id = ACCReord.ssENAccountBranchProductInformation.Id;
-                        ACCP.ProductId = ACCReord.ssENAccountBranchProductInformation.ProductId;
-                        ACCP.ListPrice = ACCReord.ssENAccountBranchProductInformation.ListPrice;
-                        ACCP.RetailPrice = ACCReord.ssENAccountBranchProductInformation.RetailPrice;
-                        ACCP.Stock = ACCReord.ssENAccountBranchProductInformation.Stock;
+                        ACCP.AccountBranchId = ACCRecord.ssENAccountBranchProductInformation.AccountBranchId;
+                        ACCP.Id = ACCRecord.ssENAccountBranchProductInformation.Id;
+                        ACCP.ProductId = ACCRecord.ssENAccountBranchProductInformation.ProductId;
+                        ACCP.ListPrice = ACCRecord.ssENAccountBranchProductInformation.ListPrice;
+                        ACCP.RetailPrice = ACCRecord.ssENAccountBranchProductInformation.RetailPrice;
+                        ACCP.Stock = ACCRecord.ssENAccountBranchProductInformation.Stock;
                         this.bsAccountBranchProductInformation.DataSource = ACCP;
                         found = true;
                     }
@@ -166,7 +166,6 @@ namespace BravoTix
 
         private void btnUploadImage_Click(System.Object sender, System.EventArgs e)
         {
-            string Err = "";
             if (this.AccProductInfo.Length > 0)
             {
                 // Validate and EndEdit push any pending edits from the bound controls into the
@@ -178,20 +177,20 @@ namespace BravoTix
                 this.AccBranchProductInfo = new WebReferenceProductUpdates.AccountBranchProductInformation[1];
                 AccBranchProductInfo.Initialize();
                 bool found = false;
-                foreach (WebReferenceProductUpdates.WORCAccountBranchProductInformationAccountBranchesRecord ACCReord in this.AccProductInfo)
+                foreach (WebReferenceProductUpdates.WORCAccountBranchProductInformationAccountBranchesRecord ACCRecord in this.AccProductInfo)
                 {
-                    if (ACCReord.ssENAccountBranchProductInformation.AccountBranchId == this.BranchAccountID)
+                    if (ACCRecord.ssENAccountBranchProductInformation.AccountBranchId == this.BranchAccountID)
                     {
                         // Id and the keys come from the service record, while prices and stock
                         // come from the edited binding source row.
-                        WebReferenceProductUpdates.AccountBranchProductInformation accP = (WebReferenceProductUpdates.AccountBranchProductInformation)this.bsAccountBranchProductInformation.Current;
+                        WebReferenceProductUpdates.AccountBranchProductInformation tempBranchInfo = (WebReferenceProductUpdates.AccountBranchProductInformation)this.bsAccountBranchProductInformation.Current;
                         ACCP = new WebReferenceProductUpdates.AccountBranchProductInformation();
-                        ACCP.AccountBranchId = ACCReord.ssENAccountBranchProductInformation.AccountBranchId;
-                        ACCP.Id = ACCReord.ssENAccountBranchProductInformation.Id;
-                        ACCP.ProductId = ACCReord.ssENAccountBranchProductInformation.ProductId;
-                        ACCP.ListPrice = accP.ListPrice;
-                        ACCP.RetailPrice = accP.RetailPrice;
-                        ACCP.Stock = accP.Stock;
+                        ACCP.AccountBranchId = ACCRecord.ssENAccountBranchProductInformation.AccountBranchId;
+                        ACCP.Id = ACCRecord.ssENAccountBranchProductInformation.Id;
+                        ACCP.ProductId = ACCRecord.ssENAccountBranchProductInformation.ProductId;
+                        ACCP.ListPrice = tempBranchInfo.ListPrice;
+                        ACCP.RetailPrice = tempBranchInfo.RetailPrice;
+                        ACCP.Stock = tempBranchInfo.Stock;
                         this.AccBranchProductInfo[0] = ACCP;
                         found = true;
                     }
@@ -202,13 +201,13 @@ namespace BravoTix
                     // new branch entry for this product.
                     AccBranchProductInfo = new WebReferenceProductUpdates.AccountBranchProductInformation[1];
                     AccBranchProductInfo.Initialize();
-                    WebReferenceProductUpdates.AccountBranchProductInformation accP = (WebReferenceProductUpdates.AccountBranchProductInformation)this.bsAccountBranchProductInformation.Current;
+                    WebReferenceProductUpdates.AccountBranchProductInformation tempBranchInfo = (WebReferenceProductUpdates.AccountBranchProductInformation)this.bsAccountBranchProductInformation.Current;
                     ACCP = new WebReferenceProductUpdates.AccountBranchProductInformation();
                     ACCP.AccountBranchId = BranchAccountID;
                     ACCP.ProductId = SelectedID;
-                    ACCP.ListPrice = accP.ListPrice;
-                    ACCP.RetailPrice = accP.RetailPrice;
-                    ACCP.Stock = accP.Stock;
+                    ACCP.ListPrice = tempBranchInfo.ListPrice;
+                    ACCP.RetailPrice = tempBranchInfo.RetailPrice;
+                    ACCP.Stock = tempBranchInfo.Stock;
                     this.AccBranchProductInfo[0] = ACCP;
                 }
             }
@@ -216,13 +215,13 @@ namespace BravoTix
             {
                 AccBranchProductInfo = new WebReferenceProductUpdates.AccountBranchProductInformation[1];
                 AccBranchProductInfo.Initialize();
-                WebReferenceProductUpdates.AccountBranchProductInformation accP = (WebReferenceProductUpdates.AccountBranchProductInformation)this.bsAccountBranchProductInformation.Current;
+                WebReferenceProductUpdates.AccountBranchProductInformation tempBranchInfo = (WebReferenceProductUpdates.AccountBranchProductInformation)this.bsAccountBranchProductInformation.Current;
                 ACCP = new WebReferenceProductUpdates.AccountBranchProductInformation();
                 ACCP.AccountBranchId = BranchAccountID;
                 ACCP.ProductId = SelectedID;
-                ACCP.ListPrice = accP.ListPrice;
-                ACCP.RetailPrice = accP.RetailPrice;
-                ACCP.Stock = accP.Stock;
+                ACCP.ListPrice = tempBranchInfo.ListPrice;
+                ACCP.RetailPrice = tempBranchInfo.RetailPrice;
+                ACCP.Stock = tempBranchInfo.Stock;
                 this.AccBranchProductInfo[0] = ACCP;
             }
             // EndEdit commits the SKU, name, specification and accessory edits before Current is

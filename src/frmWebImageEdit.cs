@@ -268,14 +268,14 @@ namespace BravoTix
                             if (ap.ssENAccountBranchProductInformation.AccountBranchId == BranchAccountID)
                             {
                                 // Bind the corresponding information
-                                AccountBranchProductInformation t = (AccountBranchProductInformation)bsAccountBranchProductInformation.Current;
+                                AccountBranchProductInformation tempBranchInfo = (AccountBranchProductInformation)bsAccountBranchProductInformation.Current;
                                 ACCP = new AccountBranchProductInformation();
                                 ACCP.AccountBranchId = ap.ssENAccountBranchProductInformation.AccountBranchId;
                                 ACCP.Id = ap.ssENAccountBranchProductInformation.Id;
                                 ACCP.ProductId = ap.ssENAccountBranchProductInformation.ProductId;
-                                ACCP.ListPrice = t.ListPrice;
-                                ACCP.RetailPrice = t.RetailPrice;
-                                ACCP.Stock = t.Stock;
+                                ACCP.ListPrice = tempBranchInfo.ListPrice;
+                                ACCP.RetailPrice = tempBranchInfo.RetailPrice;
+                                ACCP.Stock = tempBranchInfo.Stock;
 
                                 AccBranchProductInfo[0] = ACCP;
                                 Sylanix = true;
@@ -290,14 +290,14 @@ namespace BravoTix
                             AccBranchProductInfo.Initialize();
 
                             // Create a new item
-                            AccountBranchProductInformation ACCPr = (AccountBranchProductInformation)bsAccountBranchProductInformation.Current;
+                            AccountBranchProductInformation tempBranchInfo = (AccountBranchProductInformation)bsAccountBranchProductInformation.Current;
                             
                             ACCP = new AccountBranchProductInformation();
                             ACCP.AccountBranchId = BranchAccountID;
                             ACCP.ProductId = SelectedID;
-                            ACCP.ListPrice = ACCPr.ListPrice;
-                            ACCP.RetailPrice = ACCPr.RetailPrice;
-                            ACCP.Stock = ACCPr.Stock;
+                            ACCP.ListPrice = tempBranchInfo.ListPrice;
+                            ACCP.RetailPrice = tempBranchInfo.RetailPrice;
+                            ACCP.Stock = tempBranchInfo.Stock;
 
                             AccBranchProductInfo[0] = ACCP;
                         }
@@ -308,14 +308,14 @@ namespace BravoTix
                         AccBranchProductInfo.Initialize();
                         
                         // Create a new item
-                        AccountBranchProductInformation ACCPr = (AccountBranchProductInformation)bsAccountBranchProductInformation.Current;
+                        AccountBranchProductInformation tempBranchInfo = (AccountBranchProductInformation)bsAccountBranchProductInformation.Current;
 
                         ACCP = new AccountBranchProductInformation();
                         ACCP.AccountBranchId = BranchAccountID;
                         ACCP.ProductId = SelectedID;
-                        ACCP.ListPrice = ACCPr.ListPrice;
-                        ACCP.RetailPrice = ACCPr.RetailPrice;
-                        ACCP.Stock = ACCPr.Stock;
+                        ACCP.ListPrice = tempBranchInfo.ListPrice;
+                        ACCP.RetailPrice = tempBranchInfo.RetailPrice;
+                        ACCP.Stock = tempBranchInfo.Stock;
 
                         AccBranchProductInfo[0] = ACCP;
                     }
@@ -332,7 +332,7 @@ namespace BravoTix
                     // Upload the image
 
                     // Redraw the image at its original size
-                    byte[] array = (byte[])InvItem.Picture.ToArray();
+                    byte[] array = InvItem.Picture.ToArray();
                     // Width and height are taken from the decoded picture, so the resize keeps the
                     // original size and mainly re-encodes the bytes before upload.
                     using (Image picture = Extentions.ToImage(array))
