@@ -83,7 +83,7 @@ namespace BravoTix
         {
             try
             {
-                IPHostEntry i = Dns.GetHostEntry("devstation.example");
+                Dns.GetHostEntry("devstation.example");
                 barStatus2.Caption = "Server: Local";
             }
             catch (SocketException)
@@ -279,7 +279,6 @@ namespace BravoTix
             // Runs for every completed document, frames included, so the handlers attached for an
             // earlier one are detached before they are attached again.
             richTextBox1.Text = wbMain.DocumentText;
-            Regex r = new Regex("<div class=\"SingleProductDisplayImage\"><a href=\"/(?<Product>.*?)/");
             if (linksRegistered)
                 DeRegisterLinksEvents();
             RegisterLinksEvents();

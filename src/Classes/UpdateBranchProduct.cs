@@ -29,16 +29,14 @@ namespace BravoTix.Classes
             string error = "";
             WORCProductBrandProductDetailsRecord[] allB2B;
             WORCAccountBranchProductInformationAccountBranchesRecord[] allBranches;
-            Inventory product = new Inventory();
+            Inventory product;
             ProductImage[] ICollection;
             AccountBranchProductInformation[] IInformation;
-            AccountBranchProductInformation IInfo = new AccountBranchProductInformation();
+            AccountBranchProductInformation IInfo;
             ProductStructure[] PStruct;
             B2BProductDataForCreation data;
 
-            List<TaxType> TaxTypes = new List<TaxType>();
-
-            TaxTypes = melvinix.PubClass.MyTaxTypes;
+            List<TaxType> TaxTypes = melvinix.PubClass.MyTaxTypes;
 
             try
             {
@@ -113,8 +111,8 @@ namespace BravoTix.Classes
                                 // Converts the tax-inclusive web price to a net price. For
                                 // example, 115 at 15% gives 115 / 1.15 = 100. List and retail
                                 // prices get the same value.
-                                IInfo.ListPrice = (decimal)(Convert.ToDouble(product.WebPrice) / ((Convert.ToDouble(Percentage) / 100) + 1));
-                                IInfo.RetailPrice = (decimal)(Convert.ToDouble(product.WebPrice) / ((Convert.ToDouble(Percentage) / 100) + 1));
+                                IInfo.ListPrice = (decimal)(Convert.ToDouble(product.WebPrice) / ((Percentage / 100) + 1));
+                                IInfo.RetailPrice = (decimal)(Convert.ToDouble(product.WebPrice) / ((Percentage / 100) + 1));
 
                                 break;
                             case UpdateWhat.Stock:
